@@ -1,0 +1,263 @@
+namespace GarviVio
+{
+    partial class MainWindow
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private const int WM_SCROLL = 276;
+        private const int WM_VSCROLL = 277;
+        private const int SB_LINEUP = 0;
+        private const int SB_LINELEFT = 0;
+        private const int SB_LINEDOWN = 1;
+        private const int SB_LINERIGHT = 1;
+        private const int SB_PAGEUP = 2;
+        private const int SB_PAGELEFT = 2;
+        private const int SB_PAGEDOWN = 3;
+        private const int SB_PAGERIGTH = 3;
+        private const int SB_PAGETOP = 6;
+        private const int SB_LEFT = 6;
+        private const int SB_PAGEBOTTOM = 7;
+        private const int SB_RIGHT = 7;
+        private const int SB_ENDSCROLL = 8;
+
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern int SendMessage(System.IntPtr hWnd, int wMsg, int wParam, int lParam);
+
+        private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem CmdMenu_File;
+        private System.Windows.Forms.ToolStripMenuItem CmdMenu_View;
+        private System.Windows.Forms.ToolStripMenuItem CmdMenu_Tools;
+        private System.Windows.Forms.ToolStripMenuItem CmdMenu_Help;
+        private System.Windows.Forms.ContextMenuStrip CmdMenu_File_Menu;
+        private System.Windows.Forms.ToolStripMenuItem Print_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem QuickPrint_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem Exit_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ContextMenuStrip CmdMenu_View_Menu;
+        private System.Windows.Forms.ToolStripMenuItem Toolbox_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem HistoryPanel_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem FavoritesPanel_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem AlwaysOnTop_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem GoBack_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem GoFoward_CmdItem;
+        private System.Windows.Forms.ContextMenuStrip CmdMenu_Tools_Menu;
+        private System.Windows.Forms.ToolStripMenuItem Export_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.ToolStripMenuItem Settings_CmdItem;
+        private System.Windows.Forms.ContextMenuStrip CmdMenu_Help_Menu;
+        private System.Windows.Forms.ToolStripMenuItem Manual_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem About_CmdItem;
+        private System.Windows.Forms.StatusStrip Statusbar;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripButton toolStripButton3;
+        private System.Windows.Forms.ToolStripSplitButton toolStripSplitButton1;
+        private System.Windows.Forms.MenuStrip CmdMenu;
+        private System.Windows.Forms.ToolStripMenuItem Cmd_File;
+        private System.Windows.Forms.ToolStripMenuItem Cmd_View;
+        private System.Windows.Forms.ToolStripMenuItem Cmd_Tools;
+        private System.Windows.Forms.ToolStripMenuItem Cmd_Help;
+        private System.Windows.Forms.Panel MainToolbox_Holder;
+        private System.Windows.Forms.ToolStrip MainToolbox;
+        private System.Windows.Forms.ToolStripMenuItem Comment_CmdItem;
+        private System.Windows.Forms.Panel MainHolder;
+        private System.Windows.Forms.HelpProvider AppHelpProvided;
+        private System.Windows.Forms.ToolStripMenuItem Statusbar_CmdItem;
+        private System.Windows.Forms.ToolStripButton TBack;
+        private System.Windows.Forms.ToolStripButton TComment;
+        private System.Windows.Forms.ToolStripButton TB_Compact_Visability;
+        private System.Windows.Forms.ToolStripButton TB_HistoryPanel;
+        private System.Windows.Forms.ToolStripButton TB_FavoritesPanel;
+        private System.Windows.Forms.ToolStripButton TB_Manual;
+        private System.Windows.Forms.ToolStripButton TB_ExportPrint;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripButton TB_AlwaysOnTop;
+        private System.Windows.Forms.Panel ContentHolder;
+        private DevExpress.XtraEditors.SplitContainerControl MainContentSpliterOne;
+        private DevExpress.XtraEditors.SplitContainerControl MainContentSpliterTwo;
+        private DevExpress.XtraEditors.SplitContainerControl DicItemsInfoSpliter;
+        private DevExpress.XtraTab.XtraTabControl FindSearchHolder;
+        private DevExpress.XtraTab.XtraTabPage QuickFindHolder;
+        private DevExpress.XtraTab.XtraTabPage DetailedSearchHolder;
+        private DevExpress.XtraEditors.SplitContainerControl RightDocksHolder;
+        private System.Windows.Forms.Panel HistoryPanel_TitleHolder;
+        private System.Windows.Forms.Panel FavoritesPanel_TitleHolder;
+        private System.Windows.Forms.Label HistoryPanel_Title;
+        private System.Windows.Forms.Label FavoritesPanel_Title;
+        private System.Windows.Forms.Panel HistoryPanel_CmdClose_Holder;
+        private System.Windows.Forms.PictureBox HistoryPanel_Cmd_Close;
+        private System.Windows.Forms.Panel FavoritesPanel_CmdClose_Holder;
+        private System.Windows.Forms.PictureBox FavoritesPanel_Cmd_Close;
+        private System.Windows.Forms.Panel Summary_Border;
+        private System.Windows.Forms.Panel Summary_ContentBorder;
+        private System.Windows.Forms.WebBrowser Summary_Content;
+        private DevExpress.XtraEditors.TextEdit QuickFind_TextBox;
+        private System.Windows.Forms.Panel QuickFind_ListHolder;
+        private System.Windows.Forms.Panel QuickFind_ListBorder;
+        private System.Windows.Forms.FlowLayoutPanel QuickSearch_Holder;
+        private DevExpress.XtraEditors.SimpleButton QuickFind_KeyBoardCmd;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator15;
+        private System.Windows.Forms.ToolStripButton TFoward;
+        private System.Windows.Forms.ToolStripButton TRating;
+        private DevExpress.XtraEditors.SplitContainerControl DicItemsCommentSpliter;
+        private System.Windows.Forms.Panel Comment_Border;
+        private System.Windows.Forms.ToolStripMenuItem CommentTools_CmdItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator16;
+        private System.Windows.Forms.ToolStripMenuItem CompactMode_CmdItem;
+        private System.Windows.Forms.ToolStripMenuItem CommentWordWrap_CmdItem;
+        private System.Windows.Forms.Panel HistoryPanel_Toolbox_TitleSeparator;
+        private System.Windows.Forms.ToolStripMenuItem ComentFind_CmdItem;
+        private System.Windows.Forms.Panel FavoritesPanel_Toolbox_TitleSeparator;
+        private System.Windows.Forms.Panel Comment_TitleHolder;
+        private System.Windows.Forms.Label Comment_Title;
+        private System.Windows.Forms.Panel Comment_CmdClose_Holder;
+        private System.Windows.Forms.PictureBox Comment_Cmd_Close;
+        private System.Windows.Forms.Panel Comment_Holder;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private DevExpress.XtraEditors.ListBoxControl listBoxControl1;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private DevExpress.XtraEditors.TextEdit textEdit1;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private DevExpress.XtraEditors.ListBoxControl listBoxControl2;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.SimpleButton simpleButton2;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentLine_Label;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentLine;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentColumn_Label;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentColumn;
+        private System.Windows.Forms.ToolStripStatusLabel SB_Springer;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentLastUpdated_Label;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentLastUpdated;
+        private System.Windows.Forms.Panel Keyboard_Holder;
+        private GarviVio.DataServiceLayer.DataSets.TitleWordBrowser titleWordBrowser;
+        private System.Windows.Forms.BindingSource titleWordBrowserBindingSource;
+        private GarviVio.DataServiceLayer.DataSets.TitleWordBrowserTableAdapters.TitleWordBrowserTableAdapter titleWordBrowserTableAdapter;
+        private CustomControls.UI.HomonimsBlock homonimsBlock1;
+        private System.Windows.Forms.Panel HomonimBlockHider;
+        private System.Windows.Forms.NotifyIcon TrayBarIcon;
+        private System.Windows.Forms.ContextMenuStrip TrayBarCMS;
+        private System.Windows.Forms.ToolStripMenuItem Restore_TrayBarCMSItem;
+        private System.Windows.Forms.ToolStripMenuItem Minimize_TrayBarCMSItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator20;
+        private System.Windows.Forms.ToolStripMenuItem Help_TrayBarCMSItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator21;
+        private System.Windows.Forms.ToolStripMenuItem Exit_TrayBarCMSItem;
+        private System.Windows.Forms.Panel QuickFin_MainHolder;
+        private System.Windows.Forms.Timer Timer;
+        private System.Windows.Forms.Panel HistoryList_Holder;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.ToolStripButton TAlignContent;
+        private System.Windows.Forms.ListBox FindIndexList;
+        private System.Windows.Forms.ListBox FindIndexListPseudo;
+        private System.Windows.Forms.Panel QuickFind_TextBox_Holder;
+        private System.Windows.Forms.Panel QuickFind_TextBox_BlankSeparator;
+        private System.Windows.Forms.Panel DSCriterious_Holder;
+        private System.Windows.Forms.Panel DS_TitleHolder;
+        private DevExpress.XtraEditors.SimpleButton DS_ChangeShownPart;
+        private System.Windows.Forms.Panel DSSeparator;
+        private DevExpress.XtraEditors.PanelControl DSSeparatorShadow;
+        private System.Windows.Forms.Panel DSSeparator2;
+        private System.Windows.Forms.Panel DSSeparator_TitleHolder;
+        private System.Windows.Forms.Panel DSResuts_Holder;
+        private System.Windows.Forms.Panel DSResuts_Border;
+        private System.Windows.Forms.Panel DSResuts_Padding;
+        private System.Windows.Forms.FlowLayoutPanel DSListTitle_Holder;
+        private System.Windows.Forms.Label DSList_Found_Label;
+        private System.Windows.Forms.Label DSList_Found_Label_Count;
+        private System.Windows.Forms.DataGridView DetailedSearchList;
+        private System.Windows.Forms.Timer TimerDefault;
+        private System.Windows.Forms.Panel FavoritesList_Holder;
+        private System.Windows.Forms.ContextMenuStrip Summary_CMS;
+        private System.Windows.Forms.ToolStripMenuItem Copy_SummaryCMSItem;
+        private System.Windows.Forms.ToolStripMenuItem SelectAll_SummaryCMSItem;
+        private System.Windows.Forms.Panel DSInconsistent_Holder;
+        private System.Windows.Forms.FlowLayoutPanel DSInconsistent_Layout;
+        private System.Windows.Forms.PictureBox DSInconsistent_Note_Image;
+        private System.Windows.Forms.Label DSInconsistent_Note;
+        private System.Windows.Forms.Label DSInconsistent_Why;
+        private DevExpress.XtraEditors.SimpleButton DSList_ViewCmd;
+        private System.Windows.Forms.Panel DSListTitleAll_Holder;
+        private System.Windows.Forms.Panel DSList_ViewCmd_Holder;
+        private System.Windows.Forms.ContextMenuStrip DSList_ViewCMS;
+        private System.Windows.Forms.ToolStripMenuItem InFavorites_DSList_ViewCMS;
+        private System.Windows.Forms.ToolStripMenuItem WithComment_DSList_ViewCMS;
+        private System.Windows.Forms.ToolStripLabel TFontSize_Label;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.Label DS_Seaching_Note_Label;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentZoom_Label;
+        private System.Windows.Forms.ToolStripDropDownButton SB_CommentZoom;
+        private System.Windows.Forms.ContextMenuStrip CommentZoomCMS;
+        private System.Windows.Forms.ToolStripMenuItem CommentZoom_CMSItem_150P;
+        private System.Windows.Forms.ToolStripMenuItem CommentZoom_CMSItem_125P;
+        private System.Windows.Forms.ToolStripMenuItem CommentZoom_CMSItem_100P;
+        private System.Windows.Forms.ToolStripStatusLabel SB_CommentZoom_Image;
+        private System.Windows.Forms.Panel Comment_TileSeparator;
+        private System.Windows.Forms.ToolStripComboBox TB_FontSize;
+        private GarviVio.Classes.Misc.ClipboardMonitor clipboardMonitor;
+
+        private bool ifOpenNextComment;
+        private bool isCommentOpen;
+        private bool commentStripCanceled;
+        private bool isDetailedSearchCriterious;
+        private bool isFindIndexListClicked;
+        private bool homonimsExist;
+        private string currentQuickFindText;
+        private int currentQuickFindIndex;
+        private string currentStatusBarText;
+        private string fontSizeLabelText;
+        private int fontSizeLabelWidth;
+        private CustomControls.UI.CommentStrip.CommentStrip commentStrip;
+        private CustomControls.UI.HistoryListStrip.HistoryListStrip historyListStrip;
+        private CustomControls.UI.FavoritesListStrip.FavoritesListStrip favoritesListStrip;
+        private CustomControls.UI.DetailedSearchStrip.DetailedSearchStrip detailedSearchStrip;
+        public bool StarterError;
+        private bool UpdatingSettings;
+        private System.Windows.Forms.FormWindowState LastWindowState;
+        private System.Windows.Forms.FormWindowState LastNotMinimizedWindowState;
+        private readonly int ForCMode_Width_NoPanels;
+        private readonly int ForCMode_Width_ArePanels;
+        private readonly int ForCMode_FullMode_MinimumWidth;
+        private readonly int ForCMode_CompactMode_MinimumWidth;
+        private readonly int ForCMode_FullMode_MinimumHeight;
+        private readonly int ForCMode_CompactMode_MinimumHeight;
+        private readonly int ForCMode_CompactMode_Height;
+        private int ForCMode_FullMode_LastWidth;
+        private int ForCMode_FullMode_LastHeight;
+        private int RightPart_SmallWidth;
+        private int RightPart_VerySmallWidth;
+        private int RightPanels_SmallMinimumWidth;
+        private int RightPanels_NormalMinimumWidth;
+        private int RightPanels_VerySmallMinimumWidth;
+        private bool ah;
+    }
+}
