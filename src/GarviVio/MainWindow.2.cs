@@ -5,18 +5,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Xml.Serialization;
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Text;
-using DevExpress.Utils.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraTab;
 using System.Collections;
-using CustomControls.UI.HomonymBlock;
 using CustomControls.UI.CommentStrip;
 using GarviVio.DataServiceLayer;
 

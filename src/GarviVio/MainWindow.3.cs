@@ -9,19 +9,12 @@ using System.Security.Principal;
 
 using GarviVio.Properties;
 using GarviVio.Classes.Misc;
-using GarviVio.Classes.SpecControls;
-using GarviVio.Classes.Print;
 using GarviVio.DataServiceLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using GarviVio.Updating;
 using System.Xml.Serialization;
 using DevExpress.Utils;
-using GarviVio.CustomControls.UI.DetailedSearchStrip;
-using GarviVio.Classes.Misc.Events;
-using System.Data.SqlServerCe;
-using GarviVio.Classes;
-using GarviVio.Classes.Dictionaries;
+using CustomControls.UI.DetailedSearchStrip;
 
 namespace GarviVio
 {

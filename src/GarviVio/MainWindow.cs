@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress;
 
 using KL = GarviVio.KeyboardLayout;
 using PASW = GarviVio.PrintingAndExportingOptionsWindow;
@@ -9,7 +8,6 @@ namespace GarviVio
 {
     public partial class MainWindow : Form
     {
-        private System.ComponentModel.IContainer components = null;
         
         public bool FormLoadEnd { get; private set; }
         

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CustomControls.UI;
-using CustomControls.UI.CustomMessageBox;
+using DetailedSearchStrip = CustomControls.UI.DetailedSearchStrip;
 using GarviVio.Properties;
 using GarviVio.DataServiceLayer;
 

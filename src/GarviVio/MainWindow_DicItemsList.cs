@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CustomControls.UI;
-using CustomControls.UI.CustomMessageBox;
+using DetailedSearchStrip = CustomControls.UI.DetailedSearchStrip;
 using GarviVio.Properties;
 using GarviVio.DataServiceLayer;
 

@@ -3,7 +3,7 @@ using System.Media;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CustomControls.UI;
-using CustomControls.UI.CustomMessageBox;
+using CustomControls.UI.CommentStrip;
 using GarviVio.Properties;
 
 namespace GarviVio

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CustomControls.UI;
-using CustomControls.UI.CustomMessageBox;
 using GarviVio.DataServiceLayer;
 using GarviVio.Properties;
 
@@ -17,7 +16,7 @@ namespace GarviVio
         /// </summary>
         private void RefreshRatingFromDB()
         {
-            DBE_DicItemRating currentRating = GarviVio.DataServiceLayer.DataServiceLayerController.GetDicItemRatingData(AppCore.CDicItem_ID);
+            DBE_DicItemRating currentRating = DataServiceLayerController.GetDicItemRatingData(AppCore.CDicItem_ID);
             if (currentRating == null)
             {
                 CustomSimpleDialog.ShowDialog(StringData.MSGCAPTION_RatingGetDBError, StringData.MSGTEXT_RatingGetDBError,
@@ -60,7 +59,7 @@ namespace GarviVio
             {
                 userRating.LastUpdated = null;
             }
-            if (GarviVio.DataServiceLayer.DataServiceLayerController.SaveDicItemRatingData(userRating))
+            if (DataServiceLayerController.SaveDicItemRatingData(userRating))
             {
                 // The favourites list is rebuilt only after a successful save, so it never shows a
                 // rating that was not stored.

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CustomControls.UI;
-using CustomControls.UI.CustomMessageBox;
 using GarviVio.DataServiceLayer;
 using GarviVio.Properties;
 

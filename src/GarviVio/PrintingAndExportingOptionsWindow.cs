@@ -7,7 +7,7 @@
     using System.IO;
     using CustomControls.UI;
     using GarviVio.Properties;
-    using XMLAddContentWindow;
+    using static GarviVio.XMLAddContentWindow;
 #endregion
 
 namespace GarviVio
@@ -421,7 +421,7 @@ namespace GarviVio
                             GarviVio.Properties.Settings.Default._XMLItemType,
                             GarviVio.Properties.Settings.Default._XMLReferences);
 
-                        XMLAddContentWindow.XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.CDicItem_Type);
+                        XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.CDicItem_Type);
 
                         printSystem.IncludeKeywords = referencesInterface.XMLKeywords;
                         printSystem.IncludeDicItemType = referencesInterface.XMLItemType;
@@ -479,7 +479,7 @@ namespace GarviVio
                             GarviVio.Properties.Settings.Default._XMLItemType,
                             GarviVio.Properties.Settings.Default._XMLReferences);
 
-                        XMLAddContentWindow.XMLAddContentWindow.ShowDialog(referencesInterface);
+                        XMLAddContentWindow.ShowDialog(referencesInterface);
                         // Repaints the options dialog after the XML content window closes and
                         // before the export blocks the UI thread.
                         this.Update();
@@ -537,7 +537,7 @@ namespace GarviVio
 
                         // History and favourites are handled as ordinary entries, unlike the
                         // current entry, which passes its own type.
-                        XMLAddContentWindow.XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.DicItemType.DicItem);
+                        XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.DicItemType.DicItem);
                         this.Update();
 
                         printSystem.IncludeKeywords = referencesInterface.XMLKeywords;
@@ -588,7 +588,7 @@ namespace GarviVio
                             GarviVio.Properties.Settings.Default._XMLItemType,
                             GarviVio.Properties.Settings.Default._XMLReferences);
 
-                        XMLAddContentWindow.XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.DicItemType.DicItem);
+                        XMLAddContentWindow.ShowDialog(referencesInterface, AppCore.DicItemType.DicItem);
                         this.Update();
                         
                         printSystem.IncludeKeywords = referencesInterface.XMLKeywords;

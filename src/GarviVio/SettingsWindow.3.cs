@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Drawing.Text;
 
 using CustomControls.UI;
-using Exceptions;
 using GarviVio.Properties;
 
 namespace GarviVio

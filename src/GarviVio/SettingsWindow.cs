@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GarviVio.DatabaseCommunication;
 
 #pragma warning disable 1591
 namespace GarviVio

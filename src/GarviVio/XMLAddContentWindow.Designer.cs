@@ -5,7 +5,7 @@ using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
 
-using AppCore;
+using static GarviVio.AppCore;
 using DevExpress.XtraEditors;
 
 namespace GarviVio

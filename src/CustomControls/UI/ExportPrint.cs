@@ -12,7 +12,6 @@ using System.Text.RegularExpressions;
 using GarviVio.DataServiceLayer;
 using GarviVio;
 using GarviVio.Properties;
-using GarviVio.DataServiceLayer.DataWriteServiceLayer;
 using CustomControls.UI.DetailedSearchStrip;
 using System.Collections.Generic;
 using System.Linq;
@@ -304,7 +303,7 @@ namespace CustomControls.UI
             int i = 0;
             // This pattern removes the summary markup tags. The same pattern is used for plain
             // printing, and for XML unless tags are kept.
-            string summaryPattern = DetailedSearchStrip.GetSummaryRemovableStringsPattern();
+            string summaryPattern = DetailedSearchStrip.DetailedSearchStrip.GetSummaryRemovableStringsPattern();
             
             StreamWriter outstream = null;
             try
@@ -330,7 +329,7 @@ namespace CustomControls.UI
                     // text follows the header on the same line.
                     bool Print_NONE_V = true;
 
-                    DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.LastSearchCriterious;
+                    DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.DetailedSearchStrip.LastSearchCriterious;
 
                     outstream.Write((Properties.StringDataEP.DSCriterions.ToUpper()) + ls_only);
                     {
@@ -555,7 +554,7 @@ namespace CustomControls.UI
         {
 
             int i = 0;
-            string summaryPattern = DetailedSearchStrip.GetSummaryRemovableStringsPattern();
+            string summaryPattern = DetailedSearchStrip.DetailedSearchStrip.GetSummaryRemovableStringsPattern();
             
             ContentLines.Clear();
 
@@ -567,7 +566,7 @@ namespace CustomControls.UI
 
                 bool Print_NONE_V = true;
 
-                DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.LastSearchCriterious;
+                DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.DetailedSearchStrip.LastSearchCriterious;
 
                 RTFField.Text += (Properties.StringDataEP.DSCriterions.ToUpper()) + ls_only;
                 {
@@ -1074,7 +1073,7 @@ namespace CustomControls.UI
         {
             bool Print_NONE_V = true;
 
-            DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.LastSearchCriterious;
+            DetailedSearchStripSearchingEventArgs args = DetailedSearchStrip.DetailedSearchStrip.LastSearchCriterious;
 
             int header = RTFField.Text.Length;
 
@@ -1457,7 +1456,7 @@ namespace CustomControls.UI
         private void Export_XML(List<DBE_Item> list)
         {
             int i = 0;
-            string summaryPattern = DetailedSearchStrip.GetSummaryRemovableStringsPattern();
+            string summaryPattern = DetailedSearchStrip.DetailedSearchStrip.GetSummaryRemovableStringsPattern();
             
             XmlWriter outFile = null;
 

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlServerCe;
 using DevExpress.XtraEditors;
 
 namespace GarviVio.DataServiceLayer

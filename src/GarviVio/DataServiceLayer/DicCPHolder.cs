@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using GarviVio.CustomControls.UI;
+using CustomControls.UI;
 using System.Drawing;
 using GarviVio.Properties;
 using DevExpress.XtraEditors.Controls;
-using GarviVio.CustomControls.UI.DetailedSearchStrip;
+using CustomControls.UI.DetailedSearchStrip;
 
 namespace GarviVio.DataServiceLayer
 {
@@ -295,10 +295,10 @@ namespace GarviVio.DataServiceLayer
             type.Menu.SupressChangeEvent = false;
 
             // registruojam įvykius įrankiams
-            type.Menu.MenuOptionChanged += new GarviVio.CustomControls.UI.DetailedSearchMenu.MainHandler(Menu_MenuOptionChanged);
+            type.Menu.MenuOptionChanged += new CustomControls.UI.DetailedSearchMenu.MainHandler(Menu_MenuOptionChanged);
             // The handlers are attached after the initial EditValue of -1 is set, so that initial
             // value does not run Menu_MenuOptionChanged.
-            type.Menu.MenuCollapsedKeyDown += new GarviVio.CustomControls.UI.DetailedSearchMenu.MenuCollapsedKeyDownHandler(method);
+            type.Menu.MenuCollapsedKeyDown += new CustomControls.UI.DetailedSearchMenu.MenuCollapsedKeyDownHandler(method);
 
             // Pereinam vaikinius tipus
             foreach (DicCPValue va in type.Childs_CPValuesList)

@@ -1,4 +1,3 @@
-using CustomControls.UI.DataServiceErrPanel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
