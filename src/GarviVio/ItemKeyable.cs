@@ -18,5 +18,14 @@ namespace GarviVio
         public T Text { get { return _text; } set { _text = value; } }
     }
 
-
+    /// <summary>
+    /// Orders ItemKeyable items by their text.
+    /// </summary>
+    public class ItemKeyableComparator<V,T> : System.Collections.Generic.IComparer<ItemKeyable<V,T>>
+    {
+        public int Compare(ItemKeyable<V,T> x, ItemKeyable<V,T> y)
+        {
+            return System.Collections.Generic.Comparer<T>.Default.Compare(x.Text, y.Text);
+        }
+    }
 }
