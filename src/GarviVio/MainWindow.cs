@@ -148,9 +148,10 @@ namespace GarviVio
                 = new CustomControls.UI.TextCMS(QuickFind_TextBox).CMSMenu;                                   ///Attach CMS To TextBox
 
             // An empty page is loaded first so that Summary_Content.Document exists before its
-            // ContextMenuShowing event is hooked.
+            // ContextMenuShowing event is hooked; a browser with no engine (Mono) has no Document.
             Summary_Content.DocumentText = "";
-            Summary_Content.Document.ContextMenuShowing += new HtmlElementEventHandler(Summary_CMS_Disabling);
+            if (Summary_Content.Document != null)
+                Summary_Content.Document.ContextMenuShowing += new HtmlElementEventHandler(Summary_CMS_Disabling);
 
             ResumeLayout(true);
         }
