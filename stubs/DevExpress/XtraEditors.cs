@@ -5,6 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PushButtonState = System.Windows.Forms.VisualStyles.PushButtonState;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -148,6 +149,33 @@ namespace DevExpress.XtraEditors
         private void ShowToolTip()
         {
             if (toolTipController != null) toolTipController.SetToolTip(this, toolTip ?? Text);
+        }
+
+        private bool hot, pressed;
+
+        protected override void OnMouseEnter(EventArgs e) { hot = true; Invalidate(); base.OnMouseEnter(e); }
+        protected override void OnMouseLeave(EventArgs e) { hot = false; Invalidate(); base.OnMouseLeave(e); }
+        protected override void OnMouseDown(MouseEventArgs e) { pressed = true; Invalidate(); base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e) { pressed = false; Invalidate(); base.OnMouseUp(e); }
+
+        /// <summary>
+        /// Drawn like an editor button: the text and image use the whole face, with no inner padding.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ButtonRenderer.DrawButton(e.Graphics, ClientRectangle, !Enabled ? PushButtonState.Disabled
+                : pressed ? PushButtonState.Pressed : hot ? PushButtonState.Hot : PushButtonState.Normal);
+            Rectangle r = ClientRectangle;
+            if (Image != null)
+            {
+                Point p = imageLocation == ImageLocation.TextBeforeImage
+                    ? new Point(r.Right - Image.Width - 4, (r.Height - Image.Height) / 2)
+                    : new Point((r.Width - Image.Width) / 2, (r.Height - Image.Height) / 2);
+                e.Graphics.DrawImage(Image, p.X, p.Y, Image.Width, Image.Height);
+                if (imageLocation == ImageLocation.TextBeforeImage) r.Width -= Image.Width + 4;
+            }
+            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPadding);
         }
     }
 
