@@ -105,6 +105,37 @@ namespace GarviVio.Tests
         }
 
         /// <summary>
+        /// Runs the action that opens a modal window of type T, does the work inside it once it is
+        /// shown, and closes it if the work left it open. False when no such window appeared.
+        /// </summary>
+        public static bool InWindow<T>(Action open, Action<T> inside) where T : Form
+        {
+            bool seen = false;
+            Exception failure = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is T && form.Visible && !seen)
+                    {
+                        seen = true;
+                        timer.Stop();
+                        try { inside((T)form); }
+                        catch (Exception e) { failure = e; }
+                        if (form.Visible) form.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) throw new Exception("In " + typeof(T).Name, failure);
+            return seen;
+        }
+
+        /// <summary>
         /// Runs the action; each message box it shows is answered with the given result. Returns
         /// the texts of the message boxes.
         /// </summary>
