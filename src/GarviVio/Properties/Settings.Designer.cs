@@ -576,7 +576,7 @@ namespace GarviVio.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("VIEWTIME_DSC")]
+        [global::System.Configuration.DefaultSettingValueAttribute("VIEWTIME_ASC")]
         public string _HistorySorting {
             get {
                 return ((string)(this["_HistorySorting"]));
