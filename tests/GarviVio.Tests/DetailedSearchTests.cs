@@ -1,0 +1,102 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CustomControls.UI;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Xunit;
+
+namespace GarviVio.Tests
+{
+    /// <summary>
+    /// The detailed search tab: criteria, results, opening a result, the out-of-date note.
+    /// </summary>
+    public class DetailedSearchTests
+    {
+        static MainWindow Open()
+        {
+            MainWindow window = TestApp.Start();
+            XtraTabControl tabs = TestApp.Find<XtraTabControl>(window, "FindSearchHolder");
+            tabs.SelectedTabPage = TestApp.Find<XtraTabPage>(window, "DetailedSearchHolder");
+            return window;
+        }
+
+        static string[] Search(MainWindow window)
+        {
+            if (!TestApp.Find<Control>(window, "DSCriterious_Holder").Visible)
+                TestApp.Find<Button>(window, "DS_ChangeShownPart").PerformClick();
+            TestApp.Find<Button>(window, "Search_Cmd").PerformClick();
+            DataGridView grid = TestApp.Find<DataGridView>(window, "DetailedSearchList");
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["WrittenWord"].Value).ToArray();
+        }
+
+        static void Pick(MainWindow window, string menuValue)
+        {
+            foreach (DetailedSearchMenu menu in TestApp.Find<Control>(window, "DinamicCriterious_HolderFlow").Controls)
+                foreach (object row in menu.DropDownMenu.Items)
+                    if (row.ToString() == menuValue) { menu.DropDownMenu.SelectedItem = row; return; }
+            Assert.Fail("no menu value " + menuValue);
+        }
+
+        [Fact]
+        public void TheSummaryTextFindsItsEntriesAndAResultOpensWithTheTextHighlighted()
+        {
+            MainWindow window = Open();
+            try
+            {
+                TestApp.Find<TextEdit>(window, "DS_Summary").Text = "žodis";
+                Assert.Equal(new[] { "λόγος" }, Search(window));
+
+                DataGridView grid = TestApp.Find<DataGridView>(window, "DetailedSearchList");
+                grid.Rows[0].Selected = true;
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) });
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 1));
+                Assert.Contains("class=\"highlighted\">žodis</span>", SummaryHTMLFormer.GetSummaryHTML());
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void KeywordsMatchByTheChosenPartAndPropertiesNarrowTheResults()
+        {
+            MainWindow window = Open();
+            try
+            {
+                TextEdit keyword = TestApp.Find<TextEdit>(window, "DS_Keyword");
+                LookUpEdit part = TestApp.Find<LookUpEdit>(window, "DS_Keyword_WhichPart");
+                keyword.Text = "νομ";
+                part.EditValue = "START";
+                Assert.Equal(new[] { "νόμος", "νομός" }, Search(window));
+                part.EditValue = "END";
+                Assert.Empty(Search(window));
+                keyword.Text = "";
+
+                Pick(window, "daiktavardis");
+                Assert.Equal(new[] { "ἄνθρωπος", "θεός", "λόγος", "νόμος", "νομός" }, Search(window));
+                Pick(window, "moteriškoji");
+                Assert.Equal(new[] { "ἄνθρωπος" }, Search(window));
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void FavouritesOnlyResultsGetTheOutOfDateNoteWhenARatingChanges()
+        {
+            MainWindow window = Open();
+            try
+            {
+                ToolStripItem star = ((ToolStrip)TestApp.Find<Control>(window, "MainToolbox")).Items["TRating"];
+                star.PerformClick();
+                TestApp.Find<CheckBox>(window, "DS_IsInFavorites").Checked = true;
+                Assert.Equal(new[] { "ἄνθρωπος" }, Search(window));
+                Assert.False(TestApp.Find<Control>(window, "DSInconsistent_Holder").Visible);
+
+                star.PerformClick();
+                Assert.True(TestApp.Find<Control>(window, "DSInconsistent_Holder").Visible);
+                Assert.Equal("Results are out of date", TestApp.Find<Label>(window, "DSInconsistent_Note").Text);
+            }
+            finally { TestApp.Close(window); }
+        }
+    }
+}
