@@ -150,7 +150,12 @@ namespace GarviVio.Tests
                     if (form is CustomSimpleDialog && form.Visible && form.DialogResult == DialogResult.None)
                     {
                         messages.Add(form.Controls.Find("MessageTextHoder", true)[0].Text);
-                        form.DialogResult = answer;
+                        // The dialog closes only through its buttons.
+                        foreach (string name in new[] { "ButtonLeft", "ButtonMiddle", "ButtonRight" })
+                        {
+                            Button button = (Button)form.Controls.Find(name, true)[0];
+                            if (button.Visible && button.DialogResult == answer) button.PerformClick();
+                        }
                         break;
                     }
                 }

@@ -439,15 +439,24 @@ namespace CustomControls.UI
 
         /// <summary>
         /// Cancels every close until a button has been clicked, which includes Alt+F4 and the
-        /// system menu. A button's DialogResult closes the form only because Buttons_Click has set
-        /// the flag by the time this runs.
+        /// system menu. Mono closes the form as soon as a button sets its DialogResult, before
+        /// Buttons_Click runs, so the result of a shown button counts as its click.
         /// </summary>
         private void CustomSimpleDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            if (!this.confirmButtonPressed)
+            if (!this.confirmButtonPressed && !IsShownButtonResult(this.DialogResult))
             {
                 e.Cancel = true;
             }
+        }
+
+        private bool IsShownButtonResult(DialogResult result)
+        {
+            foreach (DevExpress.XtraEditors.SimpleButton button in new DevExpress.XtraEditors.SimpleButton[] { ButtonLeft, ButtonMiddle, ButtonRight })
+            {
+                if (button.Visible && button.DialogResult == result) return true;
+            }
+            return false;
         }
 
         #region Methods

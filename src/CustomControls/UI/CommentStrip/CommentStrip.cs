@@ -122,7 +122,7 @@ namespace CustomControls.UI.CommentStrip
         private static ToolStripButton Tool(ComponentResourceManager resources, string name, Image image, EventHandler click)
         {
             ToolStripButton button = new ToolStripButton(resources.GetString(name), image, click, name);
-            button.DisplayStyle = ToolStripItemDisplayStyle.Image;
+            button.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             return button;
         }
 
