@@ -181,7 +181,11 @@ namespace GarviVio
             int res = -1;
 
             if (FindOp_MachCase.Checked)
+            {
                 res = TextField.Find(FindTextBox.Text, choicePosition, fullTextLenght, RichTextBoxFinds.MatchCase);
+                // Mono's Find does not select what it finds.
+                if (res != -1) TextField.Select(res, FindTextBox.Text.Length);
+            }
             else
             {
                 // Without MatchCase, Find is called with NoHighlight, so it does not select the
@@ -305,8 +309,11 @@ namespace GarviVio
                 int res = -1;
 
                 if (FindOp_MachCase.Checked)
+                {
                     res = TextField.Find(FindTextBox.Text, beginIndex, choicePosition,
                         RichTextBoxFinds.MatchCase | RichTextBoxFinds.Reverse);
+                    if (res != -1) TextField.Select(res, FindTextBox.Text.Length);
+                }
                 else
                 {
                     // Reverse plus NoHighlight searches backward without selecting. The hit is

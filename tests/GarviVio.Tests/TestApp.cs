@@ -136,6 +136,41 @@ namespace GarviVio.Tests
         }
 
         /// <summary>
+        /// Runs the action and accepts each common dialog (print, save file) that it shows, giving
+        /// a save dialog the file name.
+        /// </summary>
+        public static void AcceptCommonDialogs(string fileName, Action action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Namespace == "System.Windows.Forms" && form.Visible && form.AcceptButton != null)
+                    {
+                        if (fileName != null)
+                            SetFileName(form, fileName);
+                        form.AcceptButton.PerformClick();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
+        static void SetFileName(Control parent, string fileName)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                ComboBox box = c as ComboBox;
+                if (box != null && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = fileName;
+                SetFileName(c, fileName);
+            }
+        }
+
+        /// <summary>
         /// Runs the action; each message box it shows is answered with the given result. Returns
         /// the texts of the message boxes.
         /// </summary>

@@ -977,6 +977,8 @@ namespace CustomControls.UI
                 {
                     break;
                 }
+                // Mono's Find does not select what it finds.
+                RTFField.Select(find_str, str_Tag_begin.Length);
 
                 int find_str_subStart = RTFField.SelectionStart;
                 // Assigning SelectedText deletes the tag. Offsets after it shift left by the tag
@@ -991,6 +993,7 @@ namespace CustomControls.UI
                 {
                     break;
                 }
+                RTFField.Select(find_str_End, str_Tag_end.Length);
 
                 int find_str_subEnd = RTFField.SelectionStart;
                 RTFField.SelectedText = "";
@@ -1053,13 +1056,9 @@ namespace CustomControls.UI
             //Past comment
             RTFField.SelectionStart = RTFField.Text.Length;
             
-            // Copy and paste through the clipboard carries the comment's own RTF formatting into
-            // RTFField. The clipboard is cleared afterwards, so whatever the user had on it is
-            // lost.
-            RTFAddField.SelectAll();
-            RTFAddField.Copy();
-            RTFField.Paste();
-            Clipboard.Clear();
+            // The comment's own RTF is inserted at the caret, so its formatting comes into
+            // RTFField (Mono's clipboard does not carry RTF from Copy to Paste).
+            RTFField.SelectedRtf = RTFAddField.Rtf;
 
             Format_RichTextClearPositionFormating();
         }
