@@ -53,10 +53,10 @@ namespace GarviVio.Tests
         /// <summary>
         /// The main window as the start shows it: fresh data and settings, the first entry loaded.
         /// </summary>
-        public static MainWindow Start()
+        public static MainWindow Start(bool keepSettings = false)
         {
             FreshDatabase();
-            FreshSettings();
+            if (!keepSettings) FreshSettings();
             // One main window per process in the program: a new one needs a new splash window.
             typeof(MainWindow).GetField("SplashWindow", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new StartSplashWindow());
             MainWindow window = new MainWindow();
@@ -67,6 +67,7 @@ namespace GarviVio.Tests
 
         public static void Close(Form window)
         {
+            if (window == null) return;
             Answer(DialogResult.No, () => window.Close());
             window.Dispose();
             Pump(100);

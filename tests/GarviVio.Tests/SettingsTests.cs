@@ -1,0 +1,127 @@
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using GarviVio.Properties;
+using StarterSpace;
+using Xunit;
+
+namespace GarviVio.Tests
+{
+    /// <summary>
+    /// The settings window, the settings' rules and the language chosen at the start.
+    /// </summary>
+    public class SettingsTests
+    {
+        static bool InSettings(MainWindow window, System.Action<SettingsWindow> inside)
+        {
+            return TestApp.InWindow<SettingsWindow>(() => ((ToolStripMenuItem)TestApp.Find<object>(window, "Settings_CmdItem")).PerformClick(), inside);
+        }
+
+        [Fact]
+        public void OkSavesTheChangedOptionAndTheMainWindowFollowsIt()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                Assert.True(TestApp.Find<Control>(window, "Statusbar").Visible);
+                Assert.True(InSettings(window, w =>
+                {
+                    TestApp.Find<CheckBox>(w, "Op_MainStatusBar").Checked = false;
+                    TestApp.Find<Button>(w, "ConfirmCmd_OK").PerformClick();
+                }));
+                Settings.Default.Reload();
+                Assert.False(Settings.Default._MainStatusBar);
+                Assert.True(TestApp.Pump(() => !TestApp.Find<Control>(window, "Statusbar").Visible));
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void CancelWithChangesAsksAndNoDiscardsThem()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                var asked = new System.Collections.Generic.List<string>();
+                Assert.True(InSettings(window, w =>
+                {
+                    TestApp.Find<CheckBox>(w, "Op_AlwaysOnTop").Checked = true;
+                    asked.AddRange(TestApp.Answer(DialogResult.No, () => TestApp.Find<Button>(w, "ConfirmCmd_Cancel").PerformClick()));
+                    Assert.False(w.Visible);
+                }));
+                Assert.Equal(new[] { StringData.MSGTEXT_CancelChangedSettings }, asked);
+                Assert.False(Settings.Default._AlwaysOnTop);
+                Assert.False(window.TopMost);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void DefaultsAreRestoredOnlyAfterAskingAndOtherwiseTheUserIsTold()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                Assert.True(InSettings(window, w =>
+                {
+                    Button defaults = TestApp.Find<Button>(w, "Cmd_Default");
+                    Assert.Equal(new[] { StringData.MSGTEXT_ResetDefaultSettingsConside }, TestApp.Answer(DialogResult.OK, () => defaults.PerformClick()));
+                    CheckBox keyboard = TestApp.Find<CheckBox>(w, "Op_QuickFindKeyboad");
+                    keyboard.Checked = false;
+                    Assert.Equal(new[] { StringData.MSGTEXT_ResetDefaultSettings }, TestApp.Answer(DialogResult.OK, () => defaults.PerformClick()));
+                    Assert.True(keyboard.Checked);
+                }));
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void AStoredListValueOutsideItsListIsReplacedByItsDefaultAndSaved()
+        {
+            TestApp.FreshSettings();
+            Settings.Default._HistorySorting = "SIDEWAYS";
+            Settings.Default.Save();
+            MainWindow window = null;
+            var warned = TestApp.Answer(DialogResult.OK, () => window = TestApp.Start(keepSettings: true));
+            try
+            {
+                Assert.Contains(string.Format(StringData.MSGTEXT_InvalidAppSettings, "SIDEWAYS", "VIEWTIME_ASC"), warned);
+                Settings.Default.Reload();
+                Assert.Equal("VIEWTIME_ASC", Settings.Default._HistorySorting);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void TheLanguageComesFromInitLangOnTheFirstStartAndFromTheSettingLater()
+        {
+            string initLang = Path.Combine(Path.GetDirectoryName(typeof(MainWindow).Assembly.Location), "init_lang");
+            CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                TestApp.FreshSettings();
+                Settings.Default.OpenInitLang = true;
+                File.WriteAllText(initLang, "en\n");
+                BeforeStarter.SetLocalization();
+                Assert.Equal("en-US", Thread.CurrentThread.CurrentUICulture.Name);
+                Assert.Equal("The program is already running.", StringData.MSGTEXT_AlreadyRun);
+                Assert.False(Settings.Default.OpenInitLang);
+
+                Settings.Default._UILanguage = "lt";
+                BeforeStarter.SetLocalization();
+                Assert.Equal("lt-LT", Thread.CurrentThread.CurrentUICulture.Name);
+                Assert.Equal("Programa jau paleista.", StringData.MSGTEXT_AlreadyRun);
+
+                Settings.Default._UILanguage = "xx";
+                BeforeStarter.SetLocalization();
+                Assert.Equal("lt", Settings.Default._UILanguage);
+            }
+            finally
+            {
+                File.Delete(initLang);
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
+    }
+}
