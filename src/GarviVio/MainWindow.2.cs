@@ -852,6 +852,8 @@ namespace GarviVio
 				List<DataServiceLayer.DBE_Item> qr = DataServiceLayerController.GetHomonimsData(id);
 				
 				if (qr != null) {
+					// Compact mode reads this to bring the homonyms back when it ends.
+					homonimsExist = qr.Count > 1;
 					// With zero or one entry there are no homonyms, so the panel is hidden. qr[0]
 					// is still read below, so an empty non-null list would throw there.
 					if (qr.Count <= 1) {

@@ -1,0 +1,119 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GarviVio.Properties;
+using Xunit;
+
+namespace GarviVio.Tests
+{
+    /// <summary>
+    /// The main window's view jobs: toolbox, status bar, panels, compact mode, always on top, tray,
+    /// the summary's font size, Escape and the clipboard.
+    /// </summary>
+    public class ViewTests
+    {
+        static void Command(MainWindow window, string item)
+        {
+            ((ToolStripMenuItem)TestApp.Find<object>(window, item)).PerformClick();
+        }
+
+        [Fact]
+        public void TheViewMenuHidesAndShowsTheToolboxStatusBarAndSidePanels()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                Command(window, "Toolbox_CmdItem");
+                Assert.False(TestApp.Find<Control>(window, "MainToolbox_Holder").Visible);
+                Command(window, "Statusbar_CmdItem");
+                Assert.False(TestApp.Find<Control>(window, "Statusbar").Visible);
+
+                SplitContainerControl right = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo");
+                Command(window, "HistoryPanel_CmdItem");
+                Assert.Equal(SplitPanelVisibility.Both, right.PanelVisibility);
+                Command(window, "FavoritesPanel_CmdItem");
+                Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
+                Command(window, "HistoryPanel_CmdItem");
+                Assert.Equal(SplitPanelVisibility.Both, right.PanelVisibility);
+                Assert.True(TestApp.Find<Control>(window, "HistoryList").Visible);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void CompactModeHidesAllButTheSummaryAndBringsItAllBackWithTheHomonyms()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                TestApp.Find<TextEdit>(window, "QuickFind_TextBox").Text = "νομοσ";
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 4));
+                System.Drawing.Size full = window.Size;
+                SplitContainerControl homonyms = TestApp.Find<SplitContainerControl>(window, "DicItemsInfoSpliter");
+
+                Command(window, "CompactMode_CmdItem");
+                Assert.False(TestApp.Find<Control>(window, "CmdMenu").Visible);
+                Assert.Equal(SplitPanelVisibility.Panel2, homonyms.PanelVisibility);
+                Assert.True(window.Height <= 400);
+
+                ((ToolStrip)TestApp.Find<Control>(window, "MainToolbox")).Items["TB_Compact_Visability"].PerformClick();
+                Assert.True(TestApp.Find<Control>(window, "CmdMenu").Visible);
+                Assert.Equal(SplitPanelVisibility.Both, homonyms.PanelVisibility);
+                Assert.Equal(full, window.Size);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void AlwaysOnTopAndTheTrayFollowTheirCommandAndSetting()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                Command(window, "AlwaysOnTop_CmdItem");
+                Assert.True(window.TopMost);
+                Command(window, "AlwaysOnTop_CmdItem");
+                Assert.False(window.TopMost);
+
+                Settings.Default._InTraybar = true;
+                window.RefreshFromSettings();
+                Assert.True(TestApp.Find<NotifyIcon>(window, "TrayBarIcon").Visible);
+                Assert.False(window.ShowInTaskbar);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void TheFontSizeComboResizesTheSummaryAndIsRemembered()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                ToolStripComboBox size = (ToolStripComboBox)((ToolStrip)TestApp.Find<Control>(window, "MainToolbox")).Items["TB_FontSize"];
+                size.SelectedItem = "15pt";
+                Assert.Contains("15pt", SummaryHTMLFormer.GetSummaryHTML());
+                Settings.Default.Reload();
+                Assert.Equal(15, Settings.Default._SummaryFontSize);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void CopiedTextLandsInTheQuickFindAndEscapeClearsIt()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
+                TestApp.Pump(700);
+                Clipboard.SetText("λέγω");
+                Assert.True(TestApp.Pump(() => quickFind.Text == "λέγω"), quickFind.Text);
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
+
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(window, new object[] { new KeyEventArgs(Keys.Escape) });
+                Assert.Equal("", quickFind.Text);
+            }
+            finally { TestApp.Close(window); }
+        }
+    }
+}
