@@ -115,5 +115,30 @@ namespace GarviVio.Tests
             }
             finally { TestApp.Close(window); }
         }
+
+        [Fact]
+        public void TheGreekKeyboardAndTheTextMenuEditTheQuickFindBox()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
+                quickFind.Text = "";
+                foreach (string key in new[] { "Key_l", "Key_o", "Key_g" })
+                    TestApp.Find<Button>(window, key).PerformClick();
+                Assert.Equal("λογ", quickFind.Text);
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 1));
+
+                ContextMenuStrip menu = quickFind.Properties.ContextMenuStrip;
+                menu.Show(quickFind, System.Drawing.Point.Empty);
+                menu.Items[menu.Items.Count - 1].PerformClick();
+                Assert.Equal(3, quickFind.SelectionLength);
+                menu.Show(quickFind, System.Drawing.Point.Empty);
+                menu.Items[5].PerformClick();
+                Assert.Equal("", quickFind.Text);
+                menu.Close();
+            }
+            finally { TestApp.Close(window); }
+        }
     }
 }
