@@ -48,14 +48,17 @@ namespace GarviVio
 
         private void SelectAll_SummaryCMSItem_Click(object sender, EventArgs e)
         {
-            Summary_Content.Document.ExecCommand("SelectAll", false, null);
+            if (Summary_Content.Document != null)
+                Summary_Content.Document.ExecCommand("SelectAll", false, null);
         }
 
         private void Copy_SummaryCMSItem_Click(object sender, EventArgs e)
         {
             // Cleared first so a failed copy leaves nothing from an earlier copy on the clipboard.
             Clipboard.Clear();
-            Summary_Content.Document.ExecCommand("Copy", false, null);
+            // A browser with no engine (Mono) has no Document, and nothing to copy.
+            if (Summary_Content.Document != null)
+                Summary_Content.Document.ExecCommand("Copy", false, null);
         }
 
         /// <summary>
@@ -66,11 +69,13 @@ namespace GarviVio
         {
             if (e.Control && e.KeyCode == Keys.A)
             {
-                Summary_Content.Document.ExecCommand("SelectAll", false, null);
+                if (Summary_Content.Document != null)
+                    Summary_Content.Document.ExecCommand("SelectAll", false, null);
             }
             else if (e.Control && e.KeyCode == Keys.C)
             {
-                Summary_Content.Document.ExecCommand("Copy", false, null);
+                if (Summary_Content.Document != null)
+                    Summary_Content.Document.ExecCommand("Copy", false, null);
             }
             else if (e.Control && e.KeyCode == Keys.H)
             {

@@ -58,6 +58,11 @@ namespace GarviVio.Tests
                 html = SummaryHTMLFormer.GetSummaryHTML();
                 Assert.Contains("_ID_7", html);
                 Assert.Contains("_ID_1", html);
+
+                // Following a link (the browser raises Navigating) loads its target entry.
+                typeof(MainWindow).GetMethod("Summary_Content_Navigating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(window, new object[] { null, new WebBrowserNavigatingEventArgs(new System.Uri("http://ixnebex/viewer/_ID_7"), "") });
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7 && AppCore.CDicItem_Type == AppCore.DicItemType.DicItem));
             }
             finally { TestApp.Close(window); }
         }
