@@ -60,6 +60,25 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void TheExportOfTheMarkedHistoryHoldsOnlyTheMarkedEntries()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                foreach (string word in new[] { "λογοσ", "καλοσ" })
+                    TestApp.Find<DevExpress.XtraEditors.TextEdit>(window, "QuickFind_TextBox").Text = word;
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 6));
+                DataServiceLayerController.UpdateHistoryMark(true);
+                DataServiceLayerController.UpdateHistoryMark(2, false);
+
+                string text = Export(window, "txt", "HISTORY");
+                Assert.Contains("καλός", text);
+                Assert.DoesNotContain("ἄνθρωπος", text);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void TheXmlExportOfTheMarkedFavouritesHasOneItemEach()
         {
             MainWindow window = TestApp.Start();
