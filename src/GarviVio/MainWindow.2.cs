@@ -414,6 +414,8 @@ namespace GarviVio
 				MainContentSpliterTwo.PanelVisibility = SplitPanelVisibility.Panel1;
 				HistoryPanel_CmdItem.Checked = false;
 				TB_HistoryPanel.Checked = false;
+				// With no panel left the content takes the smaller minimum, as the menu does.
+				MainContentSpliterOne.Panel2.MinSize = ForCMode_Width_NoPanels;
 			}
 		}
 		
@@ -464,6 +466,7 @@ namespace GarviVio
 				MainContentSpliterTwo.PanelVisibility = SplitPanelVisibility.Panel1;
 				FavoritesPanel_CmdItem.Checked = false;
 				TB_FavoritesPanel.Checked = false;
+				MainContentSpliterOne.Panel2.MinSize = ForCMode_Width_NoPanels;
 			}
 		}
 		private void FavoritesListStrip_Enter(object sender)

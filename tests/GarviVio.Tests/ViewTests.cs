@@ -35,6 +35,13 @@ namespace GarviVio.Tests
                 Command(window, "HistoryPanel_CmdItem");
                 Assert.Equal(SplitPanelVisibility.Both, right.PanelVisibility);
                 Assert.True(TestApp.Find<Control>(window, "HistoryList").Visible);
+
+                // The panel's x closes the last panel as the menu does, down to the smaller minimum.
+                SplitContainerControl content = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterOne");
+                typeof(MainWindow).GetMethod("HistoryPanel_Cmd_Close_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(window, new object[] { null, System.EventArgs.Empty });
+                Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
+                Assert.Equal(right.Panel1.MinSize, content.Panel2.MinSize);
             }
             finally { TestApp.Close(window); }
         }
