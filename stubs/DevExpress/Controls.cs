@@ -11,6 +11,17 @@ using DevExpress.Utils;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+
+    internal static class BorderStylesExtensions
+    {
+        /// <summary>The WinForms border that draws this editor border.</summary>
+        internal static System.Windows.Forms.BorderStyle ToWinForms(this BorderStyles style)
+        {
+            return style == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
+                : style == BorderStyles.Simple || style == BorderStyles.Flat ? System.Windows.Forms.BorderStyle.FixedSingle
+                : System.Windows.Forms.BorderStyle.Fixed3D;
+        }
+    }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Ellipsis, Undo, Redo, Delete, Minus, Plus, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft }
@@ -78,9 +89,7 @@ namespace DevExpress.XtraEditors.Repository
                 borderStyle = value;
                 TextBox box = owner as TextBox;
                 if (box != null)
-                    box.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
-                        : value == BorderStyles.Simple || value == BorderStyles.Flat ? System.Windows.Forms.BorderStyle.FixedSingle
-                        : System.Windows.Forms.BorderStyle.Fixed3D;
+                    box.BorderStyle = value.ToWinForms();
             }
         }
 

@@ -268,7 +268,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 borderStyle = value;
-                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                base.BorderStyle = value.ToWinForms();
             }
         }
 
@@ -302,7 +302,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 borderStyle = value;
-                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                base.BorderStyle = value.ToWinForms();
             }
         }
 
