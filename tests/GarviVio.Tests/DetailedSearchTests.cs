@@ -2,6 +2,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CustomControls.UI;
+using DetailedSearchStrip = CustomControls.UI.DetailedSearchStrip.DetailedSearchStrip;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using Xunit;
@@ -53,6 +54,12 @@ namespace GarviVio.Tests
                     .Invoke(grid, new object[] { new DataGridViewCellEventArgs(2, 0) });
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 1));
                 Assert.Contains("class=\"highlighted\">žodis</span>", SummaryHTMLFormer.GetSummaryHTML());
+
+                // The grid's menu hides the star column and keeps the choice.
+                Assert.True(grid.Columns["InFavorites"].Visible);
+                ((ToolStripMenuItem)TestApp.Find<object>(window, "InFavorites_DSList_ViewCMS")).PerformClick();
+                Assert.False(grid.Columns["InFavorites"].Visible);
+                Assert.False(GarviVio.Properties.Settings.Default._DSInFavorites);
             }
             finally { TestApp.Close(window); }
         }
@@ -76,6 +83,18 @@ namespace GarviVio.Tests
                 Assert.Equal(new[] { "ἄνθρωπος", "θεός", "λόγος", "νόμος", "νομός" }, Search(window));
                 Pick(window, "moteriškoji");
                 Assert.Equal(new[] { "ἄνθρωπος" }, Search(window));
+
+                // Escape clears the criteria; Last brings back those of the last search.
+                TestApp.Find<Button>(window, "DS_ChangeShownPart").PerformClick();
+                TestApp.Find<DetailedSearchStrip>(window, "detailedSearchStrip").ExternalHotKeysAction(null, new KeyEventArgs(Keys.Escape));
+                Assert.False(AppCore.DSDicCP.IsAnySelectionsInCP());
+                part.EditValue = "START";
+                keyword.Text = "νομ";
+                Search(window);
+                TestApp.Find<Button>(window, "DS_ChangeShownPart").PerformClick();
+                keyword.Text = "";
+                TestApp.Find<Button>(window, "Last_Cmd").PerformClick();
+                Assert.Equal("νομ", keyword.Text);
             }
             finally { TestApp.Close(window); }
         }
