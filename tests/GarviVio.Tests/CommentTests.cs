@@ -103,6 +103,25 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void WordWrapAndZoomChangeTheEditor()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                RichTextBox box = OpenComment(window);
+                bool wrap = box.WordWrap;
+                ((ToolStripMenuItem)TestApp.Find<object>(window, "CommentWordWrap_CmdItem")).PerformClick();
+                Assert.Equal(!wrap, box.WordWrap);
+                Assert.Equal(!wrap, ((ToolStripMenuItem)TestApp.Find<object>(window, "CommentWordWrap_CmdItem")).Checked);
+
+                ((ToolStripMenuItem)TestApp.Find<object>(window, "CommentZoom_CMSItem_150P")).PerformClick();
+                Assert.Equal(1.5f, box.ZoomFactor);
+                Assert.Equal("150%", ((StatusStrip)TestApp.Find<Control>(window, "Statusbar")).Items["SB_CommentZoom"].Text);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void FindLocatesTextInTheComment()
         {
             MainWindow window = TestApp.Start();
