@@ -18,6 +18,12 @@ namespace GarviVio.Tests
     /// </summary>
     static class TestApp
     {
+        static TestApp()
+        {
+            // The tests' settings live apart from those of the installed program.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "garvivio-test-settings"));
+        }
+
         /// <summary>
         /// A new database made from the shipped script, used by the program from now on.
         /// </summary>
