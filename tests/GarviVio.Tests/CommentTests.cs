@@ -37,7 +37,7 @@ namespace GarviVio.Tests
             try
             {
                 RichTextBox box = OpenComment(window);
-                box.Text = "mano pastaba";
+                box.Text = "mano pastaba: žodis λόγος";
                 Tool(window, "CommentTools", "Save_Cmd").PerformClick();
                 Assert.NotNull(TestApp.Scalar("SELECT Comment FROM UserComment WHERE DicItem_ID = 2"));
 
@@ -46,7 +46,7 @@ namespace GarviVio.Tests
                 Assert.Equal("", box.Text);
                 Find(window, "ανθρωποσ", 2);
                 box = OpenComment(window);
-                Assert.Equal("mano pastaba", box.Text.TrimEnd());
+                Assert.Equal("mano pastaba: žodis λόγος", box.Text.TrimEnd());
                 Assert.NotEqual("", ((StatusStrip)TestApp.Find<Control>(window, "Statusbar")).Items["SB_CommentLastUpdated"].Text);
             }
             finally { TestApp.Close(window); }

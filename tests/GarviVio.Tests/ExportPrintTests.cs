@@ -112,6 +112,8 @@ namespace GarviVio.Tests
                 string rtf = Export(window, "rtf", "SEARCH", w => TestApp.Find<CheckBox>(w, "Op_EPSearchCriterion").Checked = true);
                 Assert.StartsWith("{\\rtf", rtf);
                 Assert.Contains("dievas", rtf);
+                RichTextBox read = new RichTextBox { Rtf = rtf };
+                Assert.Contains("θεός", read.Text);
                 Assert.Contains(StringDataEP.DSCriterions.ToUpper(), rtf);
             }
             finally { TestApp.Close(window); }

@@ -1057,8 +1057,9 @@ namespace CustomControls.UI
             RTFField.SelectionStart = RTFField.Text.Length;
             
             // The comment's own RTF is inserted at the caret, so its formatting comes into
-            // RTFField (Mono's clipboard does not carry RTF from Copy to Paste).
-            RTFField.SelectedRtf = RTFAddField.Rtf;
+            // RTFField (Mono's clipboard does not carry RTF from Copy to Paste, and Mono's RTF needs
+            // UnicodeRtf for characters above Latin-1).
+            RTFField.SelectedRtf = RTFAddField.UnicodeRtf();
 
             Format_RichTextClearPositionFormating();
         }
@@ -1323,7 +1324,7 @@ namespace CustomControls.UI
 
             // The print control holds its own copy, so RTFField can be cleared before printing
             // starts.
-            richTextBoxPrintCtrl.Rtf = RTFField.Rtf;
+            richTextBoxPrintCtrl.Rtf = RTFField.UnicodeRtf();
 
             if (Progressbar != null)
             {
@@ -1405,7 +1406,7 @@ namespace CustomControls.UI
                 outstream = new StreamWriter(FilePath);
 
                 Format_RichTextContent(list);
-                outstream.Write(RTFField.Rtf);
+                outstream.Write(RTFField.UnicodeRtf());
 
                 list.Clear();
             }
@@ -1572,7 +1573,7 @@ namespace CustomControls.UI
                             RTFField.Rtf = d_item.UserComment;
                             // The comment is written either as its raw RTF markup, after a load
                             // and save round-trip through RTFField, or as its plain text.
-                            Export_XMLWitePropetry(outFile, "userComment", Properties.Settings.Default._XMLCommentRTF ? RTFField.Rtf : RTFField.Text);
+                            Export_XMLWitePropetry(outFile, "userComment", Properties.Settings.Default._XMLCommentRTF ? RTFField.UnicodeRtf() : RTFField.Text);
                             
                             RTFField.ClearAll();
 

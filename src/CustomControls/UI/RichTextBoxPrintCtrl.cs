@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Text;
 using System.Windows.Forms;
 
 namespace CustomControls.UI
@@ -105,6 +106,43 @@ namespace CustomControls.UI
 
     internal static class RichTextBoxExtensions
     {
+        /// <summary>
+        /// The box's RTF with every character above Latin-1 written as \uN?. Mono writes such a
+        /// character as \' and its hex code with no fixed length, which no reader takes back; the
+        /// box's text tells which code each of those escapes stands for.
+        /// </summary>
+        internal static string UnicodeRtf(this RichTextBox box)
+        {
+            string rtf = box.Rtf;
+            Queue<char> wide = new Queue<char>();
+            foreach (char c in box.Text)
+                if (c > 127) wide.Enqueue(c);
+
+            StringBuilder fixedRtf = new StringBuilder(rtf.Length);
+            for (int i = 0; i < rtf.Length; i++)
+            {
+                if (rtf[i] == '\\' && i + 1 < rtf.Length && rtf[i + 1] == '\\')
+                {
+                    fixedRtf.Append("\\\\");
+                    i++;
+                    continue;
+                }
+                if (rtf[i] == '\\' && i + 1 < rtf.Length && rtf[i + 1] == '\'' && wide.Count > 0)
+                {
+                    string hex = ((int)wide.Peek()).ToString("X2");
+                    if (i + 2 + hex.Length <= rtf.Length && String.CompareOrdinal(rtf, i + 2, hex, 0, hex.Length) == 0)
+                    {
+                        char c = wide.Dequeue();
+                        fixedRtf.Append(c > 255 ? "\\u" + (short)c + "?" : "\\'" + hex);
+                        i += 1 + hex.Length;
+                        continue;
+                    }
+                }
+                fixedRtf.Append(rtf[i]);
+            }
+            return fixedRtf.ToString();
+        }
+
         /// <summary>
         /// Empties the text and its formatting.
         /// </summary>

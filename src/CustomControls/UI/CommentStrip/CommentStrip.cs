@@ -218,7 +218,7 @@ namespace CustomControls.UI.CommentStrip
             bool hasComment = CommentBox.TextLength > 0;
             DateTime now = DateTime.Now;
             bool saved = hasComment
-                ? DataServiceLayerController.SaveDicItemCommentData(new DBE_DicItemComment { DicItem_ID = itemId, UserComment = CommentBox.Rtf, LastUpdated = now })
+                ? DataServiceLayerController.SaveDicItemCommentData(new DBE_DicItemComment { DicItem_ID = itemId, UserComment = CommentBox.UnicodeRtf(), LastUpdated = now })
                 : DataServiceLayerController.DeleteDicItemComment(itemId);
             if (!saved)
             {
