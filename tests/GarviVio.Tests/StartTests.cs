@@ -24,6 +24,27 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void WithoutTheDatabaseTheStartSaysSoAndTheWindowHasItsSavedSize()
+        {
+            string beside = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(MainWindow).Assembly.Location), "ddata.sdf");
+            Assert.False(System.IO.File.Exists(beside));
+            bool found = true;
+            var said = TestApp.Answer(DialogResult.OK, () => found = StarterSpace.BeforeStarter.IsDBFileExists());
+            Assert.False(found);
+            Assert.Equal(new[] { string.Format(GarviVio.Properties.StringData.MSGTEXT_DBFileNotFound, "ddata.sdf") }, said);
+
+            TestApp.FreshSettings();
+            GarviVio.Properties.Settings.Default._MainWindow_Width = 1000;
+            GarviVio.Properties.Settings.Default._MainWindow_Height = 700;
+            MainWindow window = TestApp.Start(keepSettings: true);
+            try
+            {
+                Assert.Equal(new System.Drawing.Size(1000, 700), window.Size);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void QuickFindWithoutAccentsSelectsTheHeadwordAndLoadsIt()
         {
             MainWindow window = TestApp.Start();
