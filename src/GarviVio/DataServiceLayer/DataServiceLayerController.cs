@@ -334,7 +334,7 @@ namespace GarviVio
                                 : sortSetting.StartsWith("VIEWTIME") ? (object)NullableDate(r, 5)
                                 : sortSetting.StartsWith("RATETIME") ? (object)NullableDate(r, 6)
                                 : sortSetting.StartsWith("COMMENTUPDATETIME") ? (object)full.LastUpdated
-                                : full.WrittenWord;
+                                : ConverterELChars.ConvertToSimpleELWordForm(full.WrittenWord);
                             return full;
                         }, id._ID);
                     if (rows == null || keywords == null)
@@ -353,7 +353,7 @@ namespace GarviVio
                     if (rows.Count == 0)
                         continue;
                     rows[0].Targets = targets;
-                    sortKeys[rows[0]] = rows[0].WrittenWord;
+                    sortKeys[rows[0]] = ConverterELChars.ConvertToSimpleELWordForm(rows[0].WrittenWord);
                     item = rows[0];
                 }
                 item._ID = id._ID;
@@ -411,8 +411,8 @@ namespace GarviVio
                 case "RATETIME_ASC": return "r.RatedAt";
                 case "COMMENTUPDATETIME_ASC": return "c.UpdatedAt";
                 case "COMMENTUPDATETIME_DSC": return "c.UpdatedAt DESC";
-                case "ALPHA_ASC": return "d.WrittenWord";
-                case "ALPHA_DSC": return "d.WrittenWord DESC";
+                case "ALPHA_ASC": return "t.TitleWord";
+                case "ALPHA_DSC": return "t.TitleWord DESC";
                 default: return "r.RatedAt DESC";
             }
         }
@@ -421,7 +421,8 @@ namespace GarviVio
         {
             string where = filter == "WITHCOMMENT" ? " AND c.DicItem_ID IS NOT NULL" : filter == "NOCOMMENT" ? " AND c.DicItem_ID IS NULL" : "";
             return Query("SELECT d._ID, d.WrittenWord, r.Marked, c.DicItem_ID IS NOT NULL FROM UserRating r JOIN DicItem d ON d._ID = r.DicItem_ID " +
-                "LEFT JOIN UserComment c ON c.DicItem_ID = d._ID WHERE r.Rating = 1" + where + " ORDER BY " + FavoritesOrder(sort) + ", d.WrittenWord",
+                "JOIN TitleWord t ON t._ID = d.TitleWord_ID LEFT JOIN UserComment c ON c.DicItem_ID = d._ID WHERE r.Rating = 1" + where +
+                " ORDER BY " + FavoritesOrder(sort) + ", t.TitleWord",
                 r => new DBE_DicItemFavorites { _ID = r.GetInt32(0), WrittenWord = r.GetString(1), Marked = r.GetInt32(2) != 0, HasComment = r.GetInt32(3) != 0 });
         }
 
@@ -479,8 +480,10 @@ namespace GarviVio
         internal static List<DBE_DicItemHistory> GetHistoryList(string sort, string filter)
         {
             string where = filter == "MARKED" ? " WHERE h.Marked = 1" : filter == "UNMARKED" ? " WHERE h.Marked = 0" : "";
-            string order = sort == "VIEWTIME_ASC" ? "h.ViewedAt" : sort == "ALPHA_ASC" ? "d.WrittenWord" : sort == "ALPHA_DSC" ? "d.WrittenWord DESC" : "h.ViewedAt DESC";
-            return Query("SELECT d._ID, d.WrittenWord, h.Marked FROM History h JOIN DicItem d ON d._ID = h.DicItem_ID" + where + " ORDER BY " + order,
+            // Alphabetical order is that of the index's simple forms, which ignore accents and breathings.
+            string order = sort == "VIEWTIME_ASC" ? "h.ViewedAt" : sort == "ALPHA_ASC" ? "t.TitleWord" : sort == "ALPHA_DSC" ? "t.TitleWord DESC" : "h.ViewedAt DESC";
+            return Query("SELECT d._ID, d.WrittenWord, h.Marked FROM History h JOIN DicItem d ON d._ID = h.DicItem_ID " +
+                "JOIN TitleWord t ON t._ID = d.TitleWord_ID" + where + " ORDER BY " + order,
                 r => new DBE_DicItemHistory { _ID = r.GetInt32(0), WrittenWord = r.GetString(1), Marked = r.GetInt32(2) != 0 });
         }
 
