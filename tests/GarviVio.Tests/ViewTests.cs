@@ -147,5 +147,25 @@ namespace GarviVio.Tests
             }
             finally { TestApp.Close(window); }
         }
+
+        [Fact]
+        public void AlignSwitchesTheSummaryLayoutAndExitAsksForAnUnsavedComment()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                ToolStrip tools = (ToolStrip)TestApp.Find<Control>(window, "MainToolbox");
+                SummaryHTMLFormer.AlignContentMode before = SummaryHTMLFormer.AlignContent;
+                tools.Items["TAlignContent"].PerformClick();
+                Assert.NotEqual(before, SummaryHTMLFormer.AlignContent);
+
+                tools.Items["TComment"].PerformClick();
+                TestApp.Find<RichTextBox>(window, "CommentBox").Text = "neišsaugota";
+                var asked = TestApp.Answer(DialogResult.Cancel, () => ((ToolStripMenuItem)TestApp.Find<object>(window, "Exit_CmdItem")).PerformClick());
+                Assert.Single(asked);
+                Assert.True(window.Visible);
+            }
+            finally { TestApp.Close(window); }
+        }
     }
 }
