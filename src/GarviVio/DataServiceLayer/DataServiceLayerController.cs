@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using CustomControls.UI;
@@ -262,21 +263,22 @@ namespace GarviVio
                     dicItemWhere += " AND EXISTS (SELECT 1 FROM DicItemCPValue x WHERE x.DicItem_ID = d._ID AND x.CPValue_ID IN (" + InList(group, parameters) + "))";
             }
 
-            List<KeyValuePair<string, DBE_Item>> found = Query(
+            // Each row: index form, homonym number, summary, entry.
+            List<Tuple<string, int, string, DBE_Item>> found = Query(
                 "SELECT d._ID, d.WrittenWord, d.Summary, IFNULL(r.Rating, 0), c.DicItem_ID IS NOT NULL, t.TitleWord, d.HomonymNo " +
                 "FROM DicItem d JOIN TitleWord t ON t._ID = d.TitleWord_ID LEFT JOIN UserRating r ON r.DicItem_ID = d._ID " +
                 "LEFT JOIN UserComment c ON c.DicItem_ID = d._ID WHERE 1 = 1" + String.Format(dicItemWhere, 0),
-                r => new KeyValuePair<string, DBE_Item>(r.GetString(5) + "\t" + r.GetInt32(6) + "\t" + r.GetString(2),
-                    new DBE_DSDicItem { _ID = r.GetInt32(0), WrittenWord = r.GetString(1), UserRating = (byte)r.GetInt32(3), HasUserComment = r.GetInt32(4) != 0 }),
+                r => Tuple.Create(r.GetString(5), r.GetInt32(6), r.GetString(2),
+                    (DBE_Item)new DBE_DSDicItem { _ID = r.GetInt32(0), WrittenWord = r.GetString(1), UserRating = (byte)r.GetInt32(3), HasUserComment = r.GetInt32(4) != 0 }),
                 parameters.ToArray());
             if (found == null)
                 return null;
 
             if (!e.SkipSpecialForms)
             {
-                List<KeyValuePair<string, DBE_Item>> forms = Query(
+                List<Tuple<string, int, string, DBE_Item>> forms = Query(
                     "SELECT d._ID, d.WrittenWord, d.Summary, t.TitleWord, d.HomonymNo FROM SpecialForm d JOIN TitleWord t ON t._ID = d.TitleWord_ID WHERE 1 = 1" + String.Format(where, 1),
-                    r => new KeyValuePair<string, DBE_Item>(r.GetString(3) + "\t" + r.GetInt32(4) + "\t" + r.GetString(2),
+                    r => Tuple.Create(r.GetString(3), r.GetInt32(4), r.GetString(2),
                         new DBE_Item { _ID = r.GetInt32(0), Type = AppCore.DicItemType.SpacialForm, WrittenWord = r.GetString(1) }),
                     keyword != null ? new object[] { keyword } : new object[0]);
                 if (forms == null)
@@ -284,17 +286,10 @@ namespace GarviVio
                 found.AddRange(forms);
             }
 
-            // The key is "index form, homonym number, summary": sorted by the first two, the
-            // summary is matched without its markup.
-            found.Sort((a, b) => String.CompareOrdinal(a.Key, b.Key));
-            List<DBE_Item> items = new List<DBE_Item>();
-            foreach (KeyValuePair<string, DBE_Item> item in found)
-            {
-                string text = item.Key.Substring(item.Key.IndexOf('\t', item.Key.IndexOf('\t') + 1) + 1);
-                if (summary == null || summary.IsMatch(Regex.Replace(text, removable, "")))
-                    items.Add(item.Value);
-            }
-            return items;
+            // In index order; the summary is matched without its markup.
+            return found.OrderBy(f => f.Item1, StringComparer.Ordinal).ThenBy(f => f.Item2)
+                .Where(f => summary == null || summary.IsMatch(Regex.Replace(f.Item3, removable, "")))
+                .Select(f => f.Item4).ToList();
         }
 
         #endregion
@@ -364,17 +359,10 @@ namespace GarviVio
 
             if (sortSetting != null)
             {
-                // A stable sort, so entries with equal keys keep the order they were asked in.
-                List<DBE_Item> order = new List<DBE_Item>(items);
-                items.Sort((a, b) =>
-                {
-                    int result = Comparer<object>.Default.Compare(sortKeys[a], sortKeys[b]);
-                    if (result == 0)
-                        result = order.IndexOf(a).CompareTo(order.IndexOf(b));
-                    else if (sortSetting.EndsWith("_DSC"))
-                        result = -result;
-                    return result;
-                });
+                // OrderBy is stable, so entries with equal keys keep the order they were asked in.
+                items = sortSetting.EndsWith("_DSC")
+                    ? items.OrderByDescending(i => sortKeys[i], Comparer<object>.Default).ToList()
+                    : items.OrderBy(i => sortKeys[i], Comparer<object>.Default).ToList();
             }
             return items;
         }

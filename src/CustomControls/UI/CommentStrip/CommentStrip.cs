@@ -62,8 +62,7 @@ namespace CustomControls.UI.CommentStrip
         #endregion
 
         private ToolStrip CommentTools;
-        private ToolStripButton Save_Cmd, Clear_Cmd, Undo_Cmd, Redo_Cmd, Cut_Cmd, Copy_Cmd, Paste_Cmd, Bold_Cmd, Italic_Cmd, Underline_Cmd,
-            Bullets_Cmd, AlignLeft_Cmd, AlignCenter_Cmd, AlignRight_Cmd, ClearStyles_Cmd, Find_Cmd, ZoomIn_Cmd, ZoomOut_Cmd, WordWrap_Cmd;
+        private ToolStripButton WordWrap_Cmd;
         private RichTextBox CommentBox;
 
         private int itemId = -1;
@@ -88,27 +87,27 @@ namespace CustomControls.UI.CommentStrip
             CommentTools.Name = "CommentTools";
             CommentTools.GripStyle = ToolStripGripStyle.Hidden;
             CommentTools.Items.AddRange(new ToolStripItem[] {
-                Save_Cmd = Tool(resources, "Save_Cmd", Resources.Save_Small, delegate { Save(); }),
-                Clear_Cmd = Tool(resources, "Clear_Cmd", Resources.Clear_Small, delegate { Clear(); }),
+                Tool(resources, "Save_Cmd", Resources.Save_Small, delegate { Save(); }),
+                Tool(resources, "Clear_Cmd", Resources.Clear_Small, delegate { Clear(); }),
                 new ToolStripSeparator(),
-                Undo_Cmd = Tool(resources, "Undo_Cmd", Resources.Undo_Small, delegate { CommentBox.Undo(); }),
-                Redo_Cmd = Tool(resources, "Redo_Cmd", Resources.Redo_Small, delegate { CommentBox.Redo(); }),
-                Cut_Cmd = Tool(resources, "Cut_Cmd", Resources.Cut_Small, delegate { CommentBox.Cut(); }),
-                Copy_Cmd = Tool(resources, "Copy_Cmd", Resources.Copy_Small, delegate { CommentBox.Copy(); }),
-                Paste_Cmd = Tool(resources, "Paste_Cmd", Resources.Paste_Small, delegate { PasteRestricted(); }),
+                Tool(resources, "Undo_Cmd", Resources.Undo_Small, delegate { CommentBox.Undo(); }),
+                Tool(resources, "Redo_Cmd", Resources.Redo_Small, delegate { CommentBox.Redo(); }),
+                Tool(resources, "Cut_Cmd", Resources.Cut_Small, delegate { CommentBox.Cut(); }),
+                Tool(resources, "Copy_Cmd", Resources.Copy_Small, delegate { CommentBox.Copy(); }),
+                Tool(resources, "Paste_Cmd", Resources.Paste_Small, delegate { PasteRestricted(); }),
                 new ToolStripSeparator(),
-                Bold_Cmd = Tool(resources, "Bold_Cmd", Resources.Bold_Small, delegate { ToggleStyle(FontStyle.Bold); }),
-                Italic_Cmd = Tool(resources, "Italic_Cmd", Resources.Italic_Small, delegate { ToggleStyle(FontStyle.Italic); }),
-                Underline_Cmd = Tool(resources, "Underline_Cmd", Resources.Underline_Small, delegate { ToggleStyle(FontStyle.Underline); }),
-                Bullets_Cmd = Tool(resources, "Bullets_Cmd", Resources.Bullets_Small, delegate { CommentBox.SelectionBullet = !CommentBox.SelectionBullet; }),
-                AlignLeft_Cmd = Tool(resources, "AlignLeft_Cmd", Resources.AlignLeft_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Left; }),
-                AlignCenter_Cmd = Tool(resources, "AlignCenter_Cmd", Resources.AlignCenter_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Center; }),
-                AlignRight_Cmd = Tool(resources, "AlignRight_Cmd", Resources.AlignRight_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Right; }),
-                ClearStyles_Cmd = Tool(resources, "ClearStyles_Cmd", Resources.ClearStyles_Small, delegate { ClearStyles(); }),
+                Tool(resources, "Bold_Cmd", Resources.Bold_Small, delegate { ToggleStyle(FontStyle.Bold); }),
+                Tool(resources, "Italic_Cmd", Resources.Italic_Small, delegate { ToggleStyle(FontStyle.Italic); }),
+                Tool(resources, "Underline_Cmd", Resources.Underline_Small, delegate { ToggleStyle(FontStyle.Underline); }),
+                Tool(resources, "Bullets_Cmd", Resources.Bullets_Small, delegate { CommentBox.SelectionBullet = !CommentBox.SelectionBullet; }),
+                Tool(resources, "AlignLeft_Cmd", Resources.AlignLeft_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Left; }),
+                Tool(resources, "AlignCenter_Cmd", Resources.AlignCenter_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Center; }),
+                Tool(resources, "AlignRight_Cmd", Resources.AlignRight_Small, delegate { CommentBox.SelectionAlignment = HorizontalAlignment.Right; }),
+                Tool(resources, "ClearStyles_Cmd", Resources.ClearStyles_Small, delegate { ClearStyles(); }),
                 new ToolStripSeparator(),
-                Find_Cmd = Tool(resources, "Find_Cmd", Resources.Find_Small, delegate { ShowFind(); }),
-                ZoomIn_Cmd = Tool(resources, "ZoomIn_Cmd", Resources.ZoomIn_Small, delegate { Zoom(25); }),
-                ZoomOut_Cmd = Tool(resources, "ZoomOut_Cmd", Resources.ZoomOut_Small, delegate { Zoom(-25); }),
+                Tool(resources, "Find_Cmd", Resources.Find_Small, delegate { ShowFind(); }),
+                Tool(resources, "ZoomIn_Cmd", Resources.ZoomIn_Small, delegate { Zoom(25); }),
+                Tool(resources, "ZoomOut_Cmd", Resources.ZoomOut_Small, delegate { Zoom(-25); }),
                 WordWrap_Cmd = Tool(resources, "WordWrap_Cmd", Resources.Wordwrap_Small, delegate { CommentWordWrap = !CommentWordWrap; })
             });
             WordWrap_Cmd.Checked = CommentBox.WordWrap;
