@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Threading;
         
 using System.Windows.Forms;
@@ -20,9 +21,13 @@ namespace StarterSpace
         {
             bool firstAppStart = false;
 
-            // The named mutex is shared system-wide; firstAppStart is true only when this process
-            // created it, so a second copy shows the dialog and exits.
+            // firstAppStart is true only when this process created the named mutex and holds the lock
+            // on the file of the same name in the temp folder (Mono keeps named mutexes inside one
+            // process), so a second copy shows the dialog and exits.
             Mutex mtx = new Mutex(true, "Lexxis", out firstAppStart);
+            FileStream lockFile = new FileStream(Path.Combine(Path.GetTempPath(), "Lexxis"), FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            try { lockFile.Lock(0, 1); }
+            catch (IOException) { firstAppStart = false; }
 
             // Runs before the dialog so its message uses the chosen language.
             BeforeStarter.SetLocalization();
@@ -45,8 +50,9 @@ namespace StarterSpace
                     Application.Run(new MainWindow());
                 }
 
-                // Keeps the mutex reachable until the window closes, so it is not collected early.
+                // Keeps the mutex and the locked file reachable until the window closes, so they are not collected early.
                 GC.KeepAlive(mtx);
+                GC.KeepAlive(lockFile);
             }
         }
     }

@@ -45,6 +45,30 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void ASecondStartSaysTheProgramIsAlreadyRunningAndEnds()
+        {
+            string lockFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Lexxis");
+            System.IO.File.Delete(lockFile);
+            TestApp.FreshSettings();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Diagnostics.Process first = System.Diagnostics.Process.Start("mono", "\"" + System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "GarviVio.exe") + "\"");
+            try
+            {
+                // The first start holds the lock from the moment it makes the file.
+                Assert.True(TestApp.Pump(() => System.IO.File.Exists(lockFile), 20000));
+                TestApp.Pump(1000);
+                var said = TestApp.Answer(DialogResult.OK, () =>
+                    typeof(MainWindow).Assembly.GetType("StarterSpace.Starter").GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null));
+                Assert.Equal(new[] { GarviVio.Properties.StringData.MSGTEXT_AlreadyRun }, said);
+            }
+            finally
+            {
+                first.Kill();
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
+
+        [Fact]
         public void QuickFindWithoutAccentsSelectsTheHeadwordAndLoadsIt()
         {
             MainWindow window = TestApp.Start();
