@@ -574,6 +574,18 @@ namespace GarviVio
                 // Escape clears the quick lookup from anywhere in the window.
                 QuickFind_TextBox.Text = "";
             }
+            else
+            {
+                // Mono gives the items of a drop-down menu set in the designer no owner item, so their
+                // shortcut keys reach the window only here.
+                foreach (ToolStripMenuItem menu in CmdMenu.Items)
+                    foreach (ToolStripItem item in menu.DropDownItems)
+                        if (item is ToolStripMenuItem && ((ToolStripMenuItem)item).ShortcutKeys == e.KeyData && item.Enabled)
+                        {
+                            e.SuppressKeyPress = true;
+                            item.PerformClick();
+                        }
+            }
         }
         #endregion
     }

@@ -47,6 +47,29 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void TheMenuShortcutKeysReachTheirCommandsFromTheWindow()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                SplitContainerControl right = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo");
+                System.Reflection.MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                KeyEventArgs ctrlG = new KeyEventArgs(Keys.Control | Keys.G);
+                onKeyDown.Invoke(window, new object[] { ctrlG });
+                Assert.True(ctrlG.SuppressKeyPress);
+                Assert.False(((ToolStripMenuItem)TestApp.Find<object>(window, "FavoritesPanel_CmdItem")).Checked);
+                onKeyDown.Invoke(window, new object[] { new KeyEventArgs(Keys.Control | Keys.H) });
+                Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
+
+                KeyEventArgs plainH = new KeyEventArgs(Keys.H);
+                onKeyDown.Invoke(window, new object[] { plainH });
+                Assert.False(plainH.SuppressKeyPress);
+                Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void CompactModeHidesAllButTheSummaryAndBringsItAllBackWithTheHomonyms()
         {
             MainWindow window = TestApp.Start();
