@@ -92,18 +92,17 @@ namespace GarviVio.Tests
                 ListBox index = TestApp.Find<ListBox>(window, "FindIndexList");
                 TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
                 System.Reflection.MethodInfo onClick = typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                System.Reflection.MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
                 index.SelectedIndex = 4;
                 onClick.Invoke(index, new object[] { System.EventArgs.Empty });
                 Assert.Equal("λέγω", quickFind.Text);
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
 
-                onKeyDown.Invoke(quickFind, new object[] { new KeyEventArgs(Keys.Down) });
+                TestApp.KeyDown(quickFind, Keys.Down);
                 Assert.Equal(5, index.SelectedIndex);
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 1));
-                onKeyDown.Invoke(quickFind, new object[] { new KeyEventArgs(Keys.Up) });
-                onKeyDown.Invoke(quickFind, new object[] { new KeyEventArgs(Keys.Up) });
+                TestApp.KeyDown(quickFind, Keys.Up);
+                TestApp.KeyDown(quickFind, Keys.Up);
                 Assert.Equal("καλός", quickFind.Text);
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 6));
             }

@@ -103,6 +103,16 @@ namespace GarviVio.Tests
             return until();
         }
 
+        /// <summary>
+        /// Raises the control's KeyDown for the keys, as a key press does; returns the event's arguments.
+        /// </summary>
+        public static KeyEventArgs KeyDown(Control control, Keys keys)
+        {
+            KeyEventArgs args = new KeyEventArgs(keys);
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
+            return args;
+        }
+
         public static T Find<T>(Control root, string name) where T : class
         {
             Control[] found = root.Controls.Find(name, true);

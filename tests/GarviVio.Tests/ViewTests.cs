@@ -53,17 +53,12 @@ namespace GarviVio.Tests
             try
             {
                 SplitContainerControl right = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo");
-                System.Reflection.MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                KeyEventArgs ctrlG = new KeyEventArgs(Keys.Control | Keys.G);
-                onKeyDown.Invoke(window, new object[] { ctrlG });
-                Assert.True(ctrlG.SuppressKeyPress);
+                Assert.True(TestApp.KeyDown(window, Keys.Control | Keys.G).SuppressKeyPress);
                 Assert.False(((ToolStripMenuItem)TestApp.Find<object>(window, "FavoritesPanel_CmdItem")).Checked);
-                onKeyDown.Invoke(window, new object[] { new KeyEventArgs(Keys.Control | Keys.H) });
+                TestApp.KeyDown(window, Keys.Control | Keys.H);
                 Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
 
-                KeyEventArgs plainH = new KeyEventArgs(Keys.H);
-                onKeyDown.Invoke(window, new object[] { plainH });
-                Assert.False(plainH.SuppressKeyPress);
+                Assert.False(TestApp.KeyDown(window, Keys.H).SuppressKeyPress);
                 Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
             }
             finally { TestApp.Close(window); }
@@ -139,8 +134,7 @@ namespace GarviVio.Tests
                 Assert.True(TestApp.Pump(() => quickFind.Text == "λέγω"), quickFind.Text);
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
 
-                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(window, new object[] { new KeyEventArgs(Keys.Escape) });
+                TestApp.KeyDown(window, Keys.Escape);
                 Assert.Equal("", quickFind.Text);
             }
             finally { TestApp.Close(window); }
