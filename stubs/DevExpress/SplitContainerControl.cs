@@ -145,8 +145,10 @@ namespace DevExpress.XtraEditors
             r = new Rectangle(r.X + Padding.Left, r.Y + Padding.Top, r.Width - Padding.Horizontal, r.Height - Padding.Vertical);
             bool show1 = panelVisibility != SplitPanelVisibility.Panel2;
             bool show2 = panelVisibility != SplitPanelVisibility.Panel1;
-            Panel1.Visible = show1 && !(show2 && collapsed && CollapsePanel == SplitCollapsePanel.Panel1);
-            Panel2.Visible = show2 && !(show1 && collapsed && CollapsePanel == SplitCollapsePanel.Panel2);
+            bool visible1 = show1 && !(show2 && collapsed && CollapsePanel == SplitCollapsePanel.Panel1);
+            bool visible2 = show2 && !(show1 && collapsed && CollapsePanel == SplitCollapsePanel.Panel2);
+            Panel1.Visible = visible1;
+            Panel2.Visible = visible2;
             splitter = Rectangle.Empty;
             if (!show1 || !show2)
             {
@@ -155,8 +157,8 @@ namespace DevExpress.XtraEditors
             }
             int total = Length(r) - SplitterSize;
             int size1;
-            if (!Panel1.Visible) size1 = 0;
-            else if (!Panel2.Visible) size1 = total;
+            if (!visible1) size1 = 0;
+            else if (!visible2) size1 = total;
             else
             {
                 size1 = fixedPanel == SplitFixedPanel.Panel2 ? total - splitterPosition : splitterPosition;

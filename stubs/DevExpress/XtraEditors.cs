@@ -82,6 +82,8 @@ namespace DevExpress.XtraEditors
                 foreach (object item in source)
                     Items.Add(new Row { Value = Member(item, Properties.ValueMember), Text = Convert.ToString(Member(item, Properties.DisplayMember)) });
             EndUpdate();
+            // The list is as wide as its widest row, however narrow the editor.
+            foreach (object item in Items) DropDownWidth = Math.Max(DropDownWidth, TextRenderer.MeasureText(item.ToString(), Font).Width + 24);
             for (int i = 0; i < Items.Count; i++)
                 if (Equals(((Row)Items[i]).Value, editValue)) SelectedIndex = i;
         }

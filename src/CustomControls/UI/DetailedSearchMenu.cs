@@ -31,6 +31,7 @@ namespace CustomControls.UI
 
         private readonly DicCPType type;
         private readonly FlowLayoutPanel flp;
+        private readonly Label caption;
 
         public DetailedSearchMenu(string text, DicCPType type, FlowLayoutPanel flp)
         {
@@ -38,7 +39,7 @@ namespace CustomControls.UI
             this.flp = flp;
             this.SupressChangeEvent = true;
 
-            Label caption = new Label();
+            caption = new Label();
             caption.Text = text + ":";
             caption.AutoSize = true;
             caption.ForeColor = Color.FromArgb(21, 66, 139);
@@ -47,12 +48,24 @@ namespace CustomControls.UI
             DropDownMenu = new LookUpEdit();
             DropDownMenu.Name = "DropDownMenu";
             DropDownMenu.Width = 140;
-            DropDownMenu.Location = new Point(caption.PreferredWidth + 4, 0);
             DropDownMenu.EditValueChanged += new EventHandler(DropDownMenu_EditValueChanged);
             DropDownMenu.KeyDown += new KeyEventHandler(DropDownMenu_KeyDown);
 
             Controls.Add(caption);
             Controls.Add(DropDownMenu);
+            flp.SizeChanged += delegate { PerformLayout(); };
+        }
+
+        /// <summary>
+        /// The box stands beside the caption as drawn (the caption takes the strip's font only once
+        /// the menu is added), narrowed to the room left in the strip.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            DropDownMenu.Left = caption.Right + 4;
+            int room = flp.ClientSize.Width - flp.Padding.Horizontal - Margin.Horizontal - DropDownMenu.Left - 6;
+            DropDownMenu.Width = room > 0 ? Math.Min(140, room) : 140;
             Size = new Size(DropDownMenu.Right + 6, DropDownMenu.Height + 2);
         }
 
