@@ -107,6 +107,8 @@ namespace GarviVio.Tests
             {
                 TestApp.Find<DevExpress.XtraTab.XtraTabControl>(window, "FindSearchHolder").SelectedTabPage = TestApp.Find<DevExpress.XtraTab.XtraTabPage>(window, "DetailedSearchHolder");
                 TestApp.Find<DevExpress.XtraEditors.TextEdit>(window, "DS_Summary").Text = "dievas";
+                TestApp.Find<DevExpress.XtraEditors.TextEdit>(window, "DS_Keyword").Text = "θε";
+                TestApp.Find<DevExpress.XtraEditors.LookUpEdit>(window, "DS_Keyword_WhichPart").EditValue = "START";
                 TestApp.Find<Button>(window, "Search_Cmd").PerformClick();
 
                 string rtf = Export(window, "rtf", "SEARCH", w => TestApp.Find<CheckBox>(w, "Op_EPSearchCriterion").Checked = true);
@@ -114,6 +116,8 @@ namespace GarviVio.Tests
                 Assert.Contains("dievas", rtf);
                 RichTextBox read = new RichTextBox { Rtf = rtf };
                 Assert.Contains("θεός", read.Text);
+                // "Keyword (beginning): θε", the part in one pair of brackets.
+                Assert.Matches(@"\w \(\w+\): θε", read.Text);
                 Assert.Contains(StringDataEP.DSCriterions.ToUpper(), rtf);
             }
             finally { TestApp.Close(window); }

@@ -76,6 +76,12 @@ namespace GarviVio.Tests
                 Find(window, "καλοσ", 6);
                 ToolStripItem status = ((StatusStrip)TestApp.Find<Control>(window, "Statusbar")).Items["SB_Springer"];
                 Assert.True(TestApp.Pump(() => status.Text.ToLower().Contains("būdvardis")), status.Text);
+
+                // A special form has no properties of its own, and shows no other entry's.
+                TestApp.Find<TextEdit>(window, "QuickFind_TextBox").Text = "ειπον";
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_Type == AppCore.DicItemType.SpacialForm));
+                Assert.True(TestApp.Pump(() => !status.Text.ToLower().Contains("būdvardis")), status.Text);
+                Assert.DoesNotContain("daiktavardis", status.Text.ToLower());
             }
             finally { TestApp.Close(window); }
         }

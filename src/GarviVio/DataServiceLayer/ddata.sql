@@ -41,9 +41,10 @@ INSERT INTO DicItem VALUES (5, 7, 2, 'νομός', '<b>νομός</b>, -οῦ, �
 INSERT INTO DicItem VALUES (6, 4, 1, 'καλός', '<b>καλός</b>, -ή, -όν <s>bdv.</s> gražus, geras, kilnus.');
 INSERT INTO DicItem VALUES (7, 5, 1, 'λέγω', '<b>λέγω</b> <s>vksm.</s> sakau, kalbu; <i>fut.</i> ἐρῶ, <i>aor.</i> εἶπον.');
 
-INSERT INTO SpecialForm VALUES (1, 2, 1, 'εἶπον', '<b>εἶπον</b> <i>aor.</i> nuo <ref>λέγω</ref> sakyti; plg. <ref>λόγος</ref>.');
-INSERT INTO SpecialFormTarget VALUES (1, 7, 'λέγω');
-INSERT INTO SpecialFormTarget VALUES (1, 1, 'λόγος');
+-- Special forms number their ids apart from the entries': the status bar looks properties up by the id alone.
+INSERT INTO SpecialForm VALUES (1001, 2, 1, 'εἶπον', '<b>εἶπον</b> <i>aor.</i> nuo <ref>λέγω</ref> sakyti; plg. <ref>λόγος</ref>.');
+INSERT INTO SpecialFormTarget VALUES (1001, 7, 'λέγω');
+INSERT INTO SpecialFormTarget VALUES (1001, 1, 'λόγος');
 
 INSERT INTO Keyword VALUES (1, 0, 1, 'λόγος', 'λογοσ');
 INSERT INTO Keyword VALUES (2, 0, 2, 'ἄνθρωπος', 'ανθρωποσ');
@@ -52,7 +53,7 @@ INSERT INTO Keyword VALUES (4, 0, 4, 'νόμος', 'νομοσ');
 INSERT INTO Keyword VALUES (5, 0, 5, 'νομός', 'νομοσ');
 INSERT INTO Keyword VALUES (6, 0, 6, 'καλός', 'καλοσ');
 INSERT INTO Keyword VALUES (7, 0, 7, 'λέγω', 'λεγω');
-INSERT INTO Keyword VALUES (8, 1, 1, 'εἶπον', 'ειπον');
+INSERT INTO Keyword VALUES (8, 1, 1001, 'εἶπον', 'ειπον');
 
 INSERT INTO Acronym VALUES ('dkt.', 'daiktavardis');
 INSERT INTO Acronym VALUES ('vyr. g.', 'vyriškoji giminė');

@@ -106,8 +106,6 @@ namespace CustomControls.UI.CommentStrip
                 Tool(resources, "ClearStyles_Cmd", Resources.ClearStyles_Small, delegate { ClearStyles(); }),
                 new ToolStripSeparator(),
                 Tool(resources, "Find_Cmd", Resources.Find_Small, delegate { ShowFind(); }),
-                Tool(resources, "ZoomIn_Cmd", Resources.ZoomIn_Small, delegate { Zoom(25); }),
-                Tool(resources, "ZoomOut_Cmd", Resources.ZoomOut_Small, delegate { Zoom(-25); }),
                 WordWrap_Cmd = Tool(resources, "WordWrap_Cmd", Resources.Wordwrap_Small, delegate { CommentWordWrap = !CommentWordWrap; })
             });
             WordWrap_Cmd.Checked = CommentBox.WordWrap;
@@ -281,11 +279,6 @@ namespace CustomControls.UI.CommentStrip
         public void ShowFind()
         {
             FindWindow.Instance.Show(FindForm(), CommentBox);
-        }
-
-        private void Zoom(int step)
-        {
-            ZoomPercent = Math.Max(100, Math.Min(150, ZoomPercent + step));
         }
 
         /// <summary>
