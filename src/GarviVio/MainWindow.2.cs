@@ -683,11 +683,8 @@ namespace GarviVio
 		private void QuickSearch_PositionScrollBar(int different)
 		{
 			// Turi buti day kartu daugiau nei MAX skirtumas - t.y. 11 +3 = 14, vadinasi reikia 14 kartu pajudinti
-			if (different > 3) {
-				for (int i = 0; i < (different - 3); i++) SendMessage(FindIndexList.Handle, WM_VSCROLL, 1, 0);
-			} else {
-				for (int i = 0; i < (3 - different); i++) SendMessage(FindIndexList.Handle, WM_VSCROLL, 0, 0);
-			}
+			// Through TopIndex, not user32's SendMessage, which Mono only prints: the same rows on both
+			FindIndexList.TopIndex = Math.Max(0, Math.Min(FindIndexList.Items.Count - 1, FindIndexList.TopIndex + different - 3));
 		}
 		
 		private void FindIndexList_Click(object sender, EventArgs e)
@@ -758,9 +755,9 @@ namespace GarviVio
 			// A positive Delta means the wheel turned away from the user, which scrolls the index
 			// list up one line.
 			if (e.Delta > 0) {
-				SendMessage(FindIndexList.Handle, WM_VSCROLL, 0, 0);
+				FindIndexList.TopIndex = Math.Max(0, FindIndexList.TopIndex - 1);
 			} else {
-				SendMessage(FindIndexList.Handle, WM_VSCROLL, 1, 0);
+				FindIndexList.TopIndex = Math.Min(FindIndexList.Items.Count - 1, FindIndexList.TopIndex + 1);
 			}
 		}
 		

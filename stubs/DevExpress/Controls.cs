@@ -102,7 +102,13 @@ namespace DevExpress.XtraEditors.Repository
         public ContextMenuStrip ContextMenuStrip
         {
             get { return contextMenuStrip; }
-            set { contextMenuStrip = value; owner.ContextMenuStrip = value; }
+            set
+            {
+                contextMenuStrip = value;
+                // Mono's text box has a menu of its own, which would show instead of the strip.
+                owner.ContextMenu = null;
+                owner.ContextMenuStrip = value;
+            }
         }
 
         public void BeginInit() { }

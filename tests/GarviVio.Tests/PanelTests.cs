@@ -49,6 +49,35 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void AnArrowKeyStepsTheHistoryAndTheFavouritesOneLineAndLoadsItsEntry()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                ToolStripItem star = ((ToolStrip)TestApp.Find<Control>(window, "MainToolbox")).Items["TRating"];
+                star.PerformClick();
+                TestApp.Find<TextEdit>(window, "QuickFind_TextBox").Text = "λογοσ";
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 1));
+                star.PerformClick();
+                TestApp.Find<TextEdit>(window, "QuickFind_TextBox").Text = "καλοσ";
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 6));
+                star.PerformClick();
+                foreach (string name in new[] { "HistoryList", "FavoritesList" })
+                {
+                    TreeView list = TestApp.Find<TreeView>(window, name);
+                    Assert.True(list.Nodes.Count >= 3, name);
+                    list.SelectedNode = list.Nodes[0];
+                    TestApp.KeyDown(list, Keys.Down);
+                    Assert.Same(list.Nodes[1], list.SelectedNode);
+                    Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID.ToString() == list.Nodes[1].Name), name);
+                    TestApp.KeyDown(list, Keys.Up);
+                    Assert.Same(list.Nodes[0], list.SelectedNode);
+                }
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void TheFavouritesFilterByCommentAndRemoveTheMarked()
         {
             MainWindow window = TestApp.Start();

@@ -104,11 +104,13 @@ namespace GarviVio.Tests
         }
 
         /// <summary>
-        /// Raises the control's KeyDown for the keys, as a key press does; returns the event's arguments.
+        /// Raises the control's PreviewKeyDown and KeyDown for the keys, as a key press does; returns the
+        /// KeyDown event's arguments.
         /// </summary>
         public static KeyEventArgs KeyDown(Control control, Keys keys)
         {
             KeyEventArgs args = new KeyEventArgs(keys);
+            typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new PreviewKeyDownEventArgs(keys) });
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { args });
             return args;
         }

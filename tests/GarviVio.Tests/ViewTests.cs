@@ -1,3 +1,7 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using GarviVio.Properties;
@@ -161,6 +165,29 @@ namespace GarviVio.Tests
 
                 TestApp.KeyDown(window, Keys.Escape);
                 Assert.Equal("", quickFind.Text);
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
+        public void AnImageCopiedInAnotherProgramIsSkippedAndTheTextCopiedNextLands()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
+                TestApp.Pump(700);
+                using (MemoryStream png = new MemoryStream())
+                using (Process xclip = Process.Start(new ProcessStartInfo("xclip", "-selection clipboard -t image/png") { UseShellExecute = false, RedirectStandardInput = true }))
+                {
+                    new Bitmap(4, 4).Save(png, ImageFormat.Png);
+                    xclip.StandardInput.BaseStream.Write(png.ToArray(), 0, (int)png.Length);
+                    xclip.StandardInput.Close();
+                    xclip.WaitForExit();
+                }
+                TestApp.Pump(1500);
+                Clipboard.SetText("θεός");
+                Assert.True(TestApp.Pump(() => quickFind.Text == "θεός"), quickFind.Text);
             }
             finally { TestApp.Close(window); }
         }

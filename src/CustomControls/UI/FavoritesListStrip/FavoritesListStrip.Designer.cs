@@ -93,6 +93,7 @@ namespace CustomControls.UI.FavoritesListStrip
             this.FavoritesList.Enter += new System.EventHandler(this.FavoritesList_Enter);
             this.FavoritesList.Leave += new System.EventHandler(this.FavoritesList_Leave);
             this.FavoritesList.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.FavoritesList_NodeMouseClick);
+            this.FavoritesList.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.FavoritesList_PreviewKeyDown);
             this.FavoritesList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FavoritesList_KeyDown);
             // 
             // FavoritesList_ContextMenu

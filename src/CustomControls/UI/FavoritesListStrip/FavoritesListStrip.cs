@@ -378,8 +378,19 @@ namespace CustomControls.UI.FavoritesListStrip
             }
         }
 
+        /// <summary>
+        /// Mono's TreeView moves the selection itself before it raises KeyDown: the arrow keys step
+        /// from the node that the key found.
+        /// </summary>
+        private TreeNode nodeBeforeKey;
+        private void FavoritesList_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            nodeBeforeKey = FavoritesList.SelectedNode;
+        }
+
         private void FavoritesList_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) FavoritesList.SelectedNode = nodeBeforeKey;
             switch (e.KeyCode)
             {
                 case Keys.Up:

@@ -453,10 +453,20 @@ namespace CustomControls.UI.HistoryListStrip
                 CurrentItemId_FromString(HistoryList.SelectedNode.Name);
             }
         }
+        /// <summary>
+        /// Mono's TreeView moves the selection itself before it raises KeyDown: the arrow keys step
+        /// from the node that the key found.
+        /// </summary>
+        private TreeNode nodeBeforeKey;
+        private void HistoryList_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            nodeBeforeKey = HistoryList.SelectedNode;
+        }
         ///KeyDown
         private void HistoryList_KeyDown(object sender, KeyEventArgs e)
         {
             int i;
+            if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) HistoryList.SelectedNode = nodeBeforeKey;
             switch (e.KeyCode)
             {
                 case Keys.Up:
@@ -1228,6 +1238,7 @@ namespace CustomControls.UI.HistoryListStrip
             this.HistoryList.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.HistoryList_AfterSelect);
             this.HistoryList.Leave += new System.EventHandler(this.HistoryList_Leave);
             this.HistoryList.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.HistoryList_NodeMouseClick);
+            this.HistoryList.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.HistoryList_PreviewKeyDown);
             this.HistoryList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HistoryList_KeyDown);
             // 
             // HistoryList_ContextMenu

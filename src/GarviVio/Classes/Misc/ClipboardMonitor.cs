@@ -35,10 +35,17 @@ namespace GarviVio.Classes.Misc
         private void Watch_Tick(object sender, EventArgs e)
         {
             IDataObject data;
-            try { data = Clipboard.GetDataObject(); }
-            catch (System.Runtime.InteropServices.ExternalException) { return; }
+            object textData;
+            // A clipboard that can't be read is skipped: under Mono an image from another program
+            // gives an ExecutionEngineException, another program's text after our own copy a
+            // SerializationException.
+            try
+            {
+                data = Clipboard.GetDataObject();
+                textData = data != null ? data.GetData(DataFormats.UnicodeText) : null;
+            }
+            catch (Exception) { return; }
 
-            object textData = data != null ? data.GetData(DataFormats.UnicodeText) : null;
             string text = textData != null ? textData.ToString() : null;
             if (started && text != lastText && ClipboardChanged != null)
                 ClipboardChanged(this, new ClipboardChangedEventArgs(data));
