@@ -574,10 +574,11 @@ namespace GarviVio
                 // Escape clears the quick lookup from anywhere in the window.
                 QuickFind_TextBox.Text = "";
             }
-            else
+            else if (!(e.Control && Summary_Content.Focused))
             {
                 // Mono gives the items of a drop-down menu set in the designer no owner item, so their
-                // shortcut keys reach the window only here.
+                // shortcut keys reach the window only here. Those pressed in the summary pane are
+                // run by Summary_Content_PreviewKeyDown.
                 foreach (ToolStripMenuItem menu in CmdMenu.Items)
                     foreach (ToolStripItem item in menu.DropDownItems)
                         if (item is ToolStripMenuItem && ((ToolStripMenuItem)item).ShortcutKeys == e.KeyData && item.Enabled)

@@ -23,6 +23,8 @@ namespace GarviVio
         public MainWindow()
         {
             SplashWindow.Show(); SplashWindow.Update();
+            // Mono paints only from a message loop, and Application.Run has not started yet.
+            Application.DoEvents();
 
             //Rememenber, to avoid error, clear this varibles bofore usage. Do not remove it - this is because VS Designer
             ifOpenNextComment = commentStripCanceled = homonimsExist = isFindIndexListClicked = false;

@@ -17,6 +17,8 @@ namespace GarviVio
             {
                 base.Show();
                 WindowState = LastNotMinimizedWindowState;
+                // Mono raises no SizeChanged for the return from minimised.
+                LastWindowState = WindowState;
             }
         }
 
@@ -74,6 +76,7 @@ namespace GarviVio
                 {
                     base.Show();
                     WindowState = LastNotMinimizedWindowState;
+                    LastWindowState = WindowState;
                 }
                 else
                 {

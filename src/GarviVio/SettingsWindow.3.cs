@@ -50,6 +50,22 @@ namespace GarviVio
             this.Bind_FavoritesFiltering_Data();
             this.Bind_XMLLogicalValuesFormat_Data();
 
+            // Mono raises SelectionChangeCommitted only for a pick with the mouse: a pick with the
+            // keyboard in a focused list reaches the same handler (each handler only stores the
+            // value, so a second call changes nothing).
+            Dictionary<ComboBox, EventHandler> committed = new Dictionary<ComboBox, EventHandler> {
+                { Op_NrHistory, Op_NrHistory_SelectionChangeCommitted }, { Op_SummaryFontSize, Op_SummaryFontSize_SelectionChangeCommitted },
+                { Op_EPTarget, Op_EPTarget_SelectionChangeCommitted }, { Op_EPExportType, Op_EPExportType_SelectionChangeCommitted },
+                { Op_HistorySorting, Op_HistorySorting_SelectionChangeCommitted }, { Op_HistoryFiltering, Op_HistoryFiltering_SelectionChangeCommitted },
+                { Op_FavoritesSorting, Op_FavoritesSorting_SelectionChangeCommitted }, { Op_FavoritesFiltering, Op_FavoritesFiltering_SelectionChangeCommitted },
+                { Op_XMLLogicalValuesFormat, Op_XMLLogicalValuesFormat_SelectionChangeCommitted } };
+            foreach (KeyValuePair<ComboBox, EventHandler> list in committed)
+            {
+                ComboBox box = list.Key;
+                EventHandler handler = list.Value;
+                box.SelectedIndexChanged += delegate(object sender, EventArgs e) { if (box.Focused) handler(sender, e); };
+            }
+
             // May close the window before the constructor returns, if any stored value was reset
             // to its default.
             this.InitializeState();

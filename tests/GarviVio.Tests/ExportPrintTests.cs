@@ -141,6 +141,21 @@ namespace GarviVio.Tests
         }
 
         [Fact]
+        public void PrintInThePreviewPrintsAPage()
+        {
+            MainWindow window = TestApp.Start();
+            try
+            {
+                int before = PrintedPdfs();
+                Assert.True(TestApp.InWindow<PrintingAndExportingOptionsWindow>(() => Command(window, "Print_CmdItem"),
+                    w => TestApp.AcceptCommonDialogs(null, () => TestApp.InWindow<PrintPreviewWindow>(() => TestApp.Find<Button>(w, "ConfirmCmd_PrintPreview").PerformClick(),
+                        p => { TestApp.Pump(() => p.TotalPages > 0, 10000); ((ToolStrip)TestApp.Find<Control>(p, "toolStrip1")).Items["TPrint"].PerformClick(); }))));
+                Assert.True(TestApp.Pump(() => PrintedPdfs() == before + 1, 20000), "print");
+            }
+            finally { TestApp.Close(window); }
+        }
+
+        [Fact]
         public void APreviewOfALongCommentInRichTextHasSeveralPages()
         {
             MainWindow window = TestApp.Start();

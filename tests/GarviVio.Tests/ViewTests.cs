@@ -59,6 +59,10 @@ namespace GarviVio.Tests
                 SplitContainerControl right = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo");
                 Assert.True(TestApp.KeyDown(window, Keys.Control | Keys.G).SuppressKeyPress);
                 Assert.False(((ToolStripMenuItem)TestApp.Find<object>(window, "FavoritesPanel_CmdItem")).Checked);
+                // The panel command hands the summary the focus: Ctrl+H there reaches the summary's
+                // own handler and the window's key preview, and runs once.
+                Assert.True(TestApp.Find<Control>(window, "Summary_Content").Focused);
+                TestApp.KeyDown(TestApp.Find<Control>(window, "Summary_Content"), Keys.Control | Keys.H);
                 TestApp.KeyDown(window, Keys.Control | Keys.H);
                 Assert.Equal(SplitPanelVisibility.Panel1, right.PanelVisibility);
 

@@ -510,6 +510,9 @@ namespace CustomControls.UI
                 if (dr == DialogResult.OK && showPrintPreview)
                 {
                     PRINT_AlreadyWarped = true;
+                    // Mono's preview leaves its own print controller on the document, which would
+                    // print into the preview again.
+                    printDocument.PrintController = new StandardPrintController();
                 }
                 else
                 {
