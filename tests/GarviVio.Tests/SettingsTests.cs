@@ -123,5 +123,33 @@ namespace GarviVio.Tests
                 Thread.CurrentThread.CurrentUICulture = culture;
             }
         }
+
+        [Fact]
+        public void InLithuanianTheMainWindowTheSettingsAndTheStripsShowLithuanianCaptions()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentUICulture;
+            MainWindow window = null;
+            try
+            {
+                TestApp.FreshSettings();
+                Settings.Default._UILanguage = "lt";
+                BeforeStarter.SetLocalization();
+                window = TestApp.Start(true);
+                Assert.Equal("&Failas", ((ToolStripMenuItem)TestApp.Find<object>(window, "CmdMenu_File")).Text);
+                Assert.Equal("Istorija", TestApp.Find<Control>(window, "HistoryPanel_Title").Text);
+                Assert.Equal("Ieškoti", TestApp.Find<Control>(window, "Search_Cmd").Text);
+                Assert.Equal("Valyti", ((ToolStripMenuItem)TestApp.Find<object>(TestApp.Find<Control>(window, "favoritesListStrip"), "FavoritesPanel_Cmd_Clear")).Text);
+                Assert.True(InSettings(window, w =>
+                {
+                    Assert.Equal("Gerai", TestApp.Find<Button>(w, "ConfirmCmd_OK").Text);
+                    Assert.Equal("Veiksmai", TestApp.Find<TreeView>(w, "MainMenu_TreeView").Nodes["Actions"].Text);
+                }));
+            }
+            finally
+            {
+                TestApp.Close(window);
+                Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
     }
 }
