@@ -124,7 +124,7 @@ namespace GarviVio.Tests
         }
 
         [Fact]
-        public void PrintAndQuickPrintEachPrintAPage()
+        public void PrintQuickPrintAndPrintInThePreviewEachPrintAPage()
         {
             MainWindow window = TestApp.Start();
             try
@@ -136,21 +136,11 @@ namespace GarviVio.Tests
 
                 TestApp.AcceptCommonDialogs(null, () => Command(window, "QuickPrint_CmdItem"));
                 Assert.True(TestApp.Pump(() => PrintedPdfs() == before + 2, 20000), "quick print");
-            }
-            finally { TestApp.Close(window); }
-        }
 
-        [Fact]
-        public void PrintInThePreviewPrintsAPage()
-        {
-            MainWindow window = TestApp.Start();
-            try
-            {
-                int before = PrintedPdfs();
                 Assert.True(TestApp.InWindow<PrintingAndExportingOptionsWindow>(() => Command(window, "Print_CmdItem"),
                     w => TestApp.AcceptCommonDialogs(null, () => TestApp.InWindow<PrintPreviewWindow>(() => TestApp.Find<Button>(w, "ConfirmCmd_PrintPreview").PerformClick(),
                         p => { TestApp.Pump(() => p.TotalPages > 0, 10000); ((ToolStrip)TestApp.Find<Control>(p, "toolStrip1")).Items["TPrint"].PerformClick(); }))));
-                Assert.True(TestApp.Pump(() => PrintedPdfs() == before + 1, 20000), "print");
+                Assert.True(TestApp.Pump(() => PrintedPdfs() == before + 3, 20000), "print in the preview");
             }
             finally { TestApp.Close(window); }
         }

@@ -156,31 +156,14 @@ namespace GarviVio.Tests
         }
 
         [Fact]
-        public void CopiedTextLandsInTheQuickFindAndEscapeClearsIt()
+        public void CopiedTextLandsInTheQuickFindEvenAfterAnImageFromAnotherProgramAndEscapeClearsIt()
         {
             MainWindow window = TestApp.Start();
             try
             {
                 TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
                 TestApp.Pump(700);
-                Clipboard.SetText("λέγω");
-                Assert.True(TestApp.Pump(() => quickFind.Text == "λέγω"), quickFind.Text);
-                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
-
-                TestApp.KeyDown(window, Keys.Escape);
-                Assert.Equal("", quickFind.Text);
-            }
-            finally { TestApp.Close(window); }
-        }
-
-        [Fact]
-        public void AnImageCopiedInAnotherProgramIsSkippedAndTheTextCopiedNextLands()
-        {
-            MainWindow window = TestApp.Start();
-            try
-            {
-                TextEdit quickFind = TestApp.Find<TextEdit>(window, "QuickFind_TextBox");
-                TestApp.Pump(700);
+                // An image that another program (xclip) puts on the clipboard, which Mono can't read.
                 using (MemoryStream png = new MemoryStream())
                 using (Process xclip = Process.Start(new ProcessStartInfo("xclip", "-selection clipboard -t image/png") { UseShellExecute = false, RedirectStandardInput = true }))
                 {
@@ -190,8 +173,12 @@ namespace GarviVio.Tests
                     xclip.WaitForExit();
                 }
                 TestApp.Pump(1500);
-                Clipboard.SetText("θεός");
-                Assert.True(TestApp.Pump(() => quickFind.Text == "θεός"), quickFind.Text);
+                Clipboard.SetText("λέγω");
+                Assert.True(TestApp.Pump(() => quickFind.Text == "λέγω"), quickFind.Text);
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
+
+                TestApp.KeyDown(window, Keys.Escape);
+                Assert.Equal("", quickFind.Text);
             }
             finally { TestApp.Close(window); }
         }
