@@ -33,6 +33,9 @@ namespace GarviVio.Tests
                 Settings.Default.Reload();
                 Assert.False(Settings.Default._MainStatusBar);
                 Assert.True(TestApp.Pump(() => !TestApp.Find<Control>(window, "Statusbar").Visible));
+                // Laid out again while the window was hidden, the quick-find panel and the summary keep their width.
+                Assert.True(TestApp.Find<DevExpress.XtraEditors.SplitContainerControl>(window, "MainContentSpliterOne").Panel1.Width > 0);
+                Assert.True(TestApp.Find<DevExpress.XtraEditors.SplitContainerControl>(window, "MainContentSpliterTwo").Panel1.Width > 0);
             }
             finally { TestApp.Close(window); }
         }

@@ -92,31 +92,9 @@ namespace GarviVio.Tests
                 Assert.True(TestApp.Find<Control>(window, "CmdMenu").Visible);
                 Assert.Equal(SplitPanelVisibility.Both, homonyms.PanelVisibility);
                 Assert.Equal(full, window.Size);
-            }
-            finally { TestApp.Close(window); }
-        }
-
-        [Fact]
-        public void TheQuickFindAndTheSummaryKeepTheirWidthAfterSettingsOkAndCompactMode()
-        {
-            MainWindow window = TestApp.Start();
-            try
-            {
-                // Panel1 of these: the quick-find/search panel, and the summary.
-                Control quickFind = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterOne").Panel1;
-                Control summary = TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo").Panel1;
-                Assert.True(TestApp.InWindow<SettingsWindow>(() => Command(window, "Settings_CmdItem"), w =>
-                {
-                    TestApp.Find<CheckBox>(w, "Op_MainStatusBar").Checked = false;
-                    TestApp.Find<Button>(w, "ConfirmCmd_OK").PerformClick();
-                }));
-                Assert.True(TestApp.Pump(() => window.Visible));
-                Assert.True(quickFind.Width > 0 && summary.Width > 0);
-
-                Command(window, "CompactMode_CmdItem");
-                ((ToolStrip)TestApp.Find<Control>(window, "MainToolbox")).Items["TB_Compact_Visability"].PerformClick();
-                Assert.True(TestApp.Pump(() => window.Visible));
-                Assert.True(quickFind.Width > 0 && summary.Width > 0);
+                // Laid out again while the window was hidden, the quick-find panel and the summary keep their width.
+                Assert.True(TestApp.Find<SplitContainerControl>(window, "MainContentSpliterOne").Panel1.Width > 0);
+                Assert.True(TestApp.Find<SplitContainerControl>(window, "MainContentSpliterTwo").Panel1.Width > 0);
             }
             finally { TestApp.Close(window); }
         }
