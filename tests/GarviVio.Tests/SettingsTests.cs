@@ -141,6 +141,15 @@ namespace GarviVio.Tests
                 Assert.Equal("&Failas", ((ToolStripMenuItem)TestApp.Find<object>(window, "CmdMenu_File")).Text);
                 Assert.Equal("Istorija", TestApp.Find<Control>(window, "HistoryPanel_Title").Text);
                 Assert.Equal("Ieškoti", TestApp.Find<Control>(window, "Search_Cmd").Text);
+                // The star and Align may never overflow: they stand on the tool bar at the default and the minimum size.
+                ToolStrip toolbox = TestApp.Find<ToolStrip>(window, "MainToolbox");
+                foreach (System.Drawing.Size size in new[] { window.Size, window.MinimumSize })
+                {
+                    window.Size = size;
+                    TestApp.Pump(100);
+                    Assert.Equal(ToolStripItemPlacement.Main, toolbox.Items["TRating"].Placement);
+                    Assert.Equal(ToolStripItemPlacement.Main, toolbox.Items["TAlignContent"].Placement);
+                }
                 Assert.Equal("Valyti", ((ToolStripMenuItem)TestApp.Find<object>(TestApp.Find<Control>(window, "favoritesListStrip"), "FavoritesPanel_Cmd_Clear")).Text);
                 Assert.True(InSettings(window, w =>
                 {

@@ -52,6 +52,8 @@ namespace GarviVio.Tests
 
         public static void FreshSettings()
         {
+            // Mono's Reset leaves the saved values in place until a setting has been read.
+            GC.KeepAlive(Settings.Default._UILanguage);
             Settings.Default.Reset();
             Settings.Default.OpenInitLang = false;
         }

@@ -624,7 +624,7 @@ namespace GarviVio.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("820")]
+        [global::System.Configuration.DefaultSettingValueAttribute("960")]
         public int _MainWindow_Width {
             get {
                 return ((int)(this["_MainWindow_Width"]));
