@@ -90,11 +90,19 @@ namespace GarviVio.Tests
                 Assert.False(AppCore.DSDicCP.IsAnySelectionsInCP());
                 part.EditValue = "START";
                 keyword.Text = "νομ";
+                CheckBox matchCase = TestApp.Find<CheckBox>(window, "DS_SummaryMachCase");
+                matchCase.Checked = true;
                 Search(window);
                 TestApp.Find<Button>(window, "DS_ChangeShownPart").PerformClick();
                 keyword.Text = "";
+                // Wildcards force match case on; Last turns them off and keeps the match case searched with.
+                ToolStripMenuItem wildcards = (ToolStripMenuItem)TestApp.Find<object>(TestApp.Find<Control>(window, "detailedSearchStrip"), "Use_DSS_CMSWCItem");
+                wildcards.PerformClick();
+                matchCase.Checked = false;
                 TestApp.Find<Button>(window, "Last_Cmd").PerformClick();
                 Assert.Equal("νομ", keyword.Text);
+                Assert.False(wildcards.Checked);
+                Assert.True(matchCase.Checked);
             }
             finally { TestApp.Close(window); }
         }

@@ -384,9 +384,9 @@ namespace CustomControls.UI.DetailedSearchStrip
             e_val.Summary               = DS_Summary.Text;
             e_val.SummaryWildcards      = Use_DSS_CMSWCItem.Checked;
             e_val.Keyword               = DS_Keyword.Text;
-            // This assumes EditValue is never null. Initialize_DS_Keyword_WhichPart and
-            // Clear_Cmd_Click both set "END", although AllowNullInput permits clearing it.
-            e_val.Keyword_WhichPart     = DS_Keyword_WhichPart.EditValue.ToString();
+            // Initialize_DS_Keyword_WhichPart and Clear_Cmd_Click both set "END". AllowNullInput
+            // permits clearing it, in which case "END" is used as well.
+            e_val.Keyword_WhichPart     = (DS_Keyword_WhichPart.EditValue ?? "END").ToString();
             e_val.OnlyWithComment       = DS_HasComment.Checked;
             e_val.OnlyInFavorites       = DS_IsInFavorites.Checked;
             e_val.SummaryMachCase       = DS_SummaryMachCase.Checked;
@@ -440,13 +440,13 @@ namespace CustomControls.UI.DetailedSearchStrip
         private void Last_Cmd_Click(object sender, System.EventArgs e)
         {
             this.DS_Summary.Text = LastSearchCriterious.Summary;
-            this.DS_SummaryMachCase.Checked = LastSearchCriterious.SummaryMachCase;
-            this.DS_SummaryWholeWord.Checked = LastSearchCriterious.SummaryWholeWord;
             // Setting Checked fires Use_DSS_CMSWCItem_CheckedChanged when the value changes. That
-            // handler forces match case and whole word, so it can overwrite what the two lines
-            // above restored. Turning wildcards on gives match case true and whole word false.
+            // handler forces match case and whole word, so it runs before the two lines below
+            // restore them. Turning wildcards on gives match case true and whole word false.
             // Turning them off gives match case false and whole word lastSummaryWholeWord.
             this.Use_DSS_CMSWCItem.Checked = LastSearchCriterious.SummaryWildcards;
+            this.DS_SummaryMachCase.Checked = LastSearchCriterious.SummaryMachCase;
+            this.DS_SummaryWholeWord.Checked = LastSearchCriterious.SummaryWholeWord;
 
             this.DS_Keyword.Text = LastSearchCriterious.Keyword;
             this.DS_Keyword_WhichPart.EditValue = LastSearchCriterious.Keyword_WhichPart;
