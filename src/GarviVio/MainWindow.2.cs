@@ -701,7 +701,7 @@ namespace GarviVio
 			if (FindIndexList.SelectedItem != null) {
 				// atnaujinami globalus integeriai ir stringai, kurie vyksta updatinant homonims panel
 				currentQuickFindIndex = FindIndexList.SelectedIndex;
-				isFindIndexListClicked = true;
+				isFindIndexListClicked = QuickFind_TextBox.Text != FindIndexList.Text.ToString();
 				QuickFind_TextBox.Text = FindIndexList.Text.ToString();
 				// atnaujinamas "ar pasikeite teksto buferis" stringas
 				currentQuickFindText = FindIndexList.Text.ToString();

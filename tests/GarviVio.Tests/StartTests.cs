@@ -105,6 +105,11 @@ namespace GarviVio.Tests
                 TestApp.KeyDown(quickFind, Keys.Up);
                 Assert.Equal("καλός", quickFind.Text);
                 Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 6));
+
+                // A click on the entry that the box already names leaves the next typing to the search.
+                onClick.Invoke(index, new object[] { System.EventArgs.Empty });
+                quickFind.Text = "λεγω";
+                Assert.True(TestApp.Pump(() => AppCore.CDicItem_ID == 7));
             }
             finally { TestApp.Close(window); }
         }
