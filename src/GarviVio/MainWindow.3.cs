@@ -61,7 +61,7 @@ namespace GarviVio
                             }
                         }
 
-                        Row.Cells["Rating"].Value = 0;
+                        Row.Cells["Rating"].Value = (byte)0;
                         Row.Cells["InFavorites"].Value = Resources.StarNoActive_InList_VerySmall;
 
                         // Removing the match shortens the lookup, and the loop can stop early once
@@ -114,7 +114,7 @@ namespace GarviVio
                         }
                     }
 
-                    Row.Cells["Rating"].Value = 0;
+                    Row.Cells["Rating"].Value = (byte)0;
                     Row.Cells["InFavorites"].Value = Resources.StarNoActive_InList_VerySmall;
 
                 }

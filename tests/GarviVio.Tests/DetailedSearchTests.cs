@@ -122,6 +122,11 @@ namespace GarviVio.Tests
                 star.PerformClick();
                 Assert.True(TestApp.Find<Control>(window, "DSInconsistent_Holder").Visible);
                 Assert.Equal("Results are out of date", TestApp.Find<Label>(window, "DSInconsistent_Note").Text);
+
+                // Clearing the favourites in their panel takes the star off the result too.
+                star.PerformClick();
+                TestApp.Answer(DialogResult.OK, () => ((ToolStripMenuItem)TestApp.Find<object>(TestApp.Find<Control>(window, "favoritesListStrip"), "ClearAll_FPCmdItem")).PerformClick());
+                Assert.Equal((byte)0, TestApp.Find<DataGridView>(window, "DetailedSearchList").Rows[0].Cells["Rating"].Value);
             }
             finally { TestApp.Close(window); }
         }
