@@ -411,7 +411,9 @@ namespace GarviVio
 
             Font f = e.Font;
             // Items are assumed to be ItemKeyable<string, string>, matching the data bound in the
-            // Bind methods; a negative e.Index, for example on an empty list, would throw here.
+            // Bind methods; a negative e.Index, for example on an empty list, draws nothing.
+            if (e.Index < 0)
+                return;
             ItemKeyable<string, string> itemKeyable = (ItemKeyable<string, string>)Op_SummaryFontFamily.Items[e.Index];
 
 
