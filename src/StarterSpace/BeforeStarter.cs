@@ -19,11 +19,11 @@ namespace StarterSpace
 
 		internal static Dictionary<string, string> localizationList;
 		static string defautLocalizationKey;
-		static string fn;
+		static string currentLanguage;
 		internal static string CurrentLanguage
 		{
-			get { return fn; }
-			private set { fn = value; }
+			get { return currentLanguage; }
+			private set { currentLanguage = value; }
 		}
 
 		internal static void SetLocalization()
@@ -32,12 +32,12 @@ namespace StarterSpace
 			// saved _UILanguage apply.
 			if (!BeforeStarter.SetAfterInstallLocalization())
 			{
-				string doSave = GarviVio.Properties.Settings.Default._UILanguage;
+				string languageKey = GarviVio.Properties.Settings.Default._UILanguage;
 
-				if (BeforeStarter.localizationList.ContainsKey(doSave))
+				if (BeforeStarter.localizationList.ContainsKey(languageKey))
 				{
-					System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(BeforeStarter.localizationList[doSave]);
-					BeforeStarter.CurrentLanguage = doSave;
+					System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(BeforeStarter.localizationList[languageKey]);
+					BeforeStarter.CurrentLanguage = languageKey;
 				}
 				else
 				{
@@ -70,18 +70,18 @@ namespace StarterSpace
 					try
 					{
 						streamReader = new System.IO.StreamReader(fileName);
-						string doSave = streamReader.ReadLine();
-						if (!String.IsNullOrEmpty(doSave))
+						string languageKey = streamReader.ReadLine();
+						if (!String.IsNullOrEmpty(languageKey))
 						{
-							doSave = doSave.Trim();
+							languageKey = languageKey.Trim();
 							// Only the first line is used, trimmed; a value such as "en " becomes
 							// "en", while an empty file or an unknown key leaves didSet false.
-							if (BeforeStarter.localizationList.ContainsKey(doSave))
+							if (BeforeStarter.localizationList.ContainsKey(languageKey))
 							{
 
-								System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(BeforeStarter.localizationList[doSave]);
-								BeforeStarter.CurrentLanguage = doSave;
-								GarviVio.Properties.Settings.Default._UILanguage = doSave;
+								System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(BeforeStarter.localizationList[languageKey]);
+								BeforeStarter.CurrentLanguage = languageKey;
+								GarviVio.Properties.Settings.Default._UILanguage = languageKey;
 
 								GarviVio.Properties.Settings.Default.Save();
 								didSet = true;
