@@ -701,10 +701,10 @@ namespace GarviVio
 			if (FindIndexList.SelectedItem != null) {
 				// atnaujinami globalus integeriai ir stringai, kurie vyksta updatinant homonims panel
 				currentQuickFindIndex = FindIndexList.SelectedIndex;
-				isFindIndexListClicked = QuickFind_TextBox.Text != FindIndexList.Text.ToString();
-				QuickFind_TextBox.Text = FindIndexList.Text.ToString();
+				isFindIndexListClicked = QuickFind_TextBox.Text != FindIndexList.Text;
+				QuickFind_TextBox.Text = FindIndexList.Text;
 				// atnaujinamas "ar pasikeite teksto buferis" stringas
-				currentQuickFindText = FindIndexList.Text.ToString();
+				currentQuickFindText = FindIndexList.Text;
 				QuickFind_FullFocus();
 				
 				try {
